@@ -1,0 +1,105 @@
+using Newtonsoft.Json.Linq;
+
+namespace CisscaLogic
+{
+    /// <summary>
+    /// Takes a snapshot of the ceiling, surface and subwoofer selections and applies it to a
+    /// project again.
+    /// </summary>
+    class SpeakerResumer
+    {
+        public int clModelId;
+        public int sfModelId;
+        public float sfDistX;
+        public float sfDistY;
+        public float sfHeight;
+        public float sfPan;
+        public float sfTilt;
+        public int sfLayout;
+
+        public int swModelId;
+        public int swLayoutH;
+        public int swLayoutV;
+
+        internal SpeakerResumer(Project project)
+        {
+            Speaker Speaker = project.Speaker;
+
+            clModelId = Speaker.CeilingSpeaker.ModelId;
+
+            sfModelId = Speaker.SurfaceSpeaker.ModelId;
+            sfDistX = Speaker.SurfaceSpeaker.DistanceX;
+            sfDistY = Speaker.SurfaceSpeaker.DistanceY;
+            sfHeight = Speaker.SurfaceSpeaker.Height;
+            sfPan = Speaker.SurfaceSpeaker.Pan;
+            sfTilt = Speaker.SurfaceSpeaker.Tilt;
+            sfLayout = Speaker.SurfaceSpeaker.LayoutType;
+
+            swModelId = Speaker.Subwoofer.ModelId;
+            swLayoutH = Speaker.Subwoofer.LayoutTypeH;
+            swLayoutV = Speaker.Subwoofer.LayoutTypeV;
+        }
+
+        internal void Resume(Project project)
+        {
+            Speaker Speaker = project.Speaker;
+
+            // A model ID of zero or less means no model was captured, so the project's current
+            // model is kept.
+            if (clModelId > 0)
+            {
+                Speaker.CeilingSpeaker.ModelId = clModelId;
+            }
+
+            if (sfModelId > 0)
+            {
+                Speaker.SurfaceSpeaker.ModelId = sfModelId;
+            }
+
+            if (swModelId > 0)
+            {
+                Speaker.Subwoofer.ModelId = swModelId;
+            }
+
+            // ModelId is changed for self-resume
+            if (Speaker.Subwoofer.CurrentModel != null)
+            {
+                // A ceiling or floor subwoofer model forces the vertical layout to match.
+                if (Speaker.Subwoofer.CurrentModel.Height == "Ceiling")
+                {
+                    Speaker.Subwoofer.LayoutTypeV = 1;  // Ceilings
+                }
+
+                if (Speaker.Subwoofer.CurrentModel.Height == "Floor")
+                {
+                    Speaker.Subwoofer.LayoutTypeV = 2;  // Floor
+                }
+            }
+
+            // Applies the speaker change first, because the layout values copied below come from
+            // it.
+            project.UpdateSpecifiedId(Common.ID_EDIT_CHANGE_SPEAKER);
+
+            if (sfModelId > 0)
+            {
+                // The snapshot is refreshed from the project after the update, not written back
+                // into it.
+                sfDistX = Speaker.SurfaceSpeaker.DistanceX;
+                sfDistY = Speaker.SurfaceSpeaker.DistanceY;
+                sfHeight = Speaker.SurfaceSpeaker.Height;
+                sfPan = Speaker.SurfaceSpeaker.Pan;
+                sfTilt = Speaker.SurfaceSpeaker.Tilt;
+                sfLayout = Speaker.SurfaceSpeaker.LayoutType;
+                project.UpdateSpecifiedId(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
+            }
+
+            if (swModelId > 0)
+            {
+                swLayoutH = Speaker.Subwoofer.LayoutTypeH;
+                swLayoutV = Speaker.Subwoofer.LayoutTypeV;
+                // Queues the same layout ID as the surface branch above.
+                project.UpdateSpecifiedId(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
+            }
+        }
+    }
+}
