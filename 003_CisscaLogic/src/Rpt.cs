@@ -176,7 +176,7 @@ namespace CisscaLogic {
         /// </summary>
         public static string GetUnitFormat(float value, Option.Unit unit, string formatString) {
             string result = null;
-            if (unit == Option.Unit.Meter) {
+            if (unit == Option.Unit.SI) {
                 result = value.ToString(formatString) + " m";
             } else {
                 int feet = (int) value;

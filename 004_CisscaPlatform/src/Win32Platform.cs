@@ -195,7 +195,7 @@ namespace CisscaPlatform
 
 		private static void setPageImage(PdfSharp.Pdf.PdfPage page, CLImage img)
 		{
-			using (XImage ximg = XImage.FromGdiPlusImage(img.image as System.Drawing.Image))
+			using (XImage ximg = FromImage(img.image as System.Drawing.Image))
 			{
 				// The page is set to the image's size in points, so each image fills exactly one
 				// page.
@@ -206,6 +206,17 @@ namespace CisscaPlatform
 					gr.DrawImage(ximg, 0, 0);
 				}
 			}
+		}
+
+		/// <summary>
+		/// PDFsharp reads the image from a PNG stream; the caller's image is left intact.
+		/// </summary>
+		private static XImage FromImage(Image image)
+		{
+			MemoryStream ms = new MemoryStream();
+			image.Save(ms, ImageFormat.Png);
+			ms.Position = 0;
+			return XImage.FromStream(ms);
 		}
 
 		void IPlatform.PutPdf(string pdfPath, CisscaLogic.Rpt.Item[] items)
@@ -265,7 +276,7 @@ namespace CisscaPlatform
 							int image_width = image.Width / 2;
 							int image_height = image.Height / 2;
 							float x = item.CalcLeft(image_width, contentBounds.Width) + item.MarginLeft * X;
-							gr.DrawImage(image, new System.Drawing.RectangleF(contentBounds.X + x, y, image_width, image_height));
+							gr.DrawImage(FromImage(image), new XRect(contentBounds.X + x, y, image_width, image_height));
 							y += image_height;
 						}
 					}
@@ -277,9 +288,7 @@ namespace CisscaPlatform
 						}
 						y += item.MarginTop * X;
 
-						// A clone is drawn so that disposing the XImage leaves the caller's image
-						// intact.
-						using (XImage image = XImage.FromGdiPlusImage((item.Image.image as System.Drawing.Image).Clone() as System.Drawing.Image))
+						using (XImage image = FromImage(item.Image.image as System.Drawing.Image))
 						{
 							float width, height;
 
@@ -322,7 +331,7 @@ namespace CisscaPlatform
 						float y1 = item.Y1 * X + y;
 						float x2 = contentBounds.X + item.X2 * X;
 						float y2 = item.Y2 * X + y;
-						gr.DrawLine(new PdfSharp.Drawing.XPen(System.Drawing.Color.Black, item.LineWidth * X), x1, y1, x2, y2);
+						gr.DrawLine(new PdfSharp.Drawing.XPen(XColors.Black, item.LineWidth * X), x1, y1, x2, y2);
 						// The flow continues below the lower end of the line, so the next item
 						// never starts above it.
 						y = Math.Max(y1, y2);
