@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Resources;
 using System.Reflection;
 
-namespace Belrivik.Resources
+namespace Cissca.Resources
 {
     public class Resources
     {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using TabControlEX;
-using ShellNamespace;
 using CisscaLogic;
 using Cissca.Resources;
 

@@ -2,15 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Cissca.Classes;
-using Cissca.Consts;
-using Cissca.Framework;
-using Cissca.CommonClasses;
-using Cissca.Enums;
-using Cissca.Enums.System;
-using Cissca.Lib;
 using Cissca.Resources;
-using ShellNamespace;
 
 namespace Cissca.Win
 {

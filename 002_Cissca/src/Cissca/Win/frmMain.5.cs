@@ -3,10 +3,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static Cissca.Win.cPublic;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
-using TabControlEX;
 using System.Media;
 
 namespace Cissca.Win
@@ -194,7 +192,7 @@ namespace Cissca.Win
             this.inpSpeaker2_Back.ButtonEnableImage = null;
             this.inpSpeaker2_Back.CisscaEnabled = true;
             this.inpSpeaker2_Back.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpSpeaker2_Back.DrawingMode = global::CisscaButton.DrawingModeType.PaintDrawing;
+            this.inpSpeaker2_Back.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
             this.inpSpeaker2_Back.ForeColor = System.Drawing.Color.Black;
             this.inpSpeaker2_Back.HoverBackColor = System.Drawing.Color.LightSeaGreen;
             this.inpSpeaker2_Back.HoverForeColor = System.Drawing.Color.White;
@@ -234,7 +232,7 @@ namespace Cissca.Win
             this.inpSpeaker2_Next.ButtonEnableImage = null;
             this.inpSpeaker2_Next.CisscaEnabled = true;
             this.inpSpeaker2_Next.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpSpeaker2_Next.DrawingMode = global::CisscaButton.DrawingModeType.PaintDrawing;
+            this.inpSpeaker2_Next.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
             this.inpSpeaker2_Next.ForeColor = System.Drawing.Color.Black;
             this.inpSpeaker2_Next.HoverBackColor = System.Drawing.Color.LightSeaGreen;
             this.inpSpeaker2_Next.HoverForeColor = System.Drawing.Color.White;
@@ -291,7 +289,7 @@ namespace Cissca.Win
             this.inpSetting.Controls.Add(this.inpSetting_Next);
             this.inpSetting.Controls.Add(this.inpSetting_Title);
             this.inpSetting.Cursor = System.Windows.Forms.Cursors.Default;
-            this.inpSetting.DrawingMode = global::CisscaButton.DrawingModeType.PaintDrawing;
+            this.inpSetting.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
             this.inpSetting.ForeColor = System.Drawing.Color.Black;
             this.inpSetting.HoverBackColor = System.Drawing.Color.White;
             this.inpSetting.HoverForeColor = System.Drawing.Color.Black;
@@ -796,7 +794,7 @@ namespace Cissca.Win
             this.inpSetting_Woofer_Position_6.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpSetting_Woofer_Position_6.ButtonEnableImage")));
             this.inpSetting_Woofer_Position_6.CisscaEnabled = true;
             this.inpSetting_Woofer_Position_6.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpSetting_Woofer_Position_6.DrawingMode = global::CisscaButton.DrawingModeType.ImageDrawing;
+            this.inpSetting_Woofer_Position_6.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
             this.inpSetting_Woofer_Position_6.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpSetting_Woofer_Position_6.HoverForeColor = System.Drawing.Color.White;
             this.inpSetting_Woofer_Position_6.HoverImage = null;
@@ -832,7 +830,7 @@ namespace Cissca.Win
             this.inpSetting_Woofer_Position_4.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpSetting_Woofer_Position_4.ButtonEnableImage")));
             this.inpSetting_Woofer_Position_4.CisscaEnabled = true;
             this.inpSetting_Woofer_Position_4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpSetting_Woofer_Position_4.DrawingMode = global::CisscaButton.DrawingModeType.ImageDrawing;
+            this.inpSetting_Woofer_Position_4.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
             this.inpSetting_Woofer_Position_4.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpSetting_Woofer_Position_4.HoverForeColor = System.Drawing.Color.White;
             this.inpSetting_Woofer_Position_4.HoverImage = null;

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CisscaButton;
-using ShellNamespace;
 
 namespace Cissca.Win
 {

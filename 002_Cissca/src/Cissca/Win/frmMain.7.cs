@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using CisscaPlatform;
-using ShellNamespace;
-using TabControlEX;
 using CisscaLogic;
 
 namespace Cissca.Win

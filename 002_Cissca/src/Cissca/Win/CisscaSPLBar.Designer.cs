@@ -1,6 +1,6 @@
-namespace Belrivik.Win
+namespace Cissca.Win
 {
-    partial class BelrivikSPLBar
+    partial class CisscaSPLBar
     {
         /// <summary> 
         /// Required designer variable.
@@ -28,7 +28,7 @@ namespace Belrivik.Win
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(BelrivikSPLBar));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CisscaSPLBar));
             this.picResultPointer = new System.Windows.Forms.PictureBox();
             this.picTargetPointer = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.picResultPointer)).BeginInit();
@@ -57,7 +57,7 @@ namespace Belrivik.Win
             this.picTargetPointer.TabIndex = 3;
             this.picTargetPointer.TabStop = false;
             // 
-            // BelrivikSPLBar
+            // CisscaSPLBar
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -66,7 +66,7 @@ namespace Belrivik.Win
             this.Controls.Add(this.picTargetPointer);
             this.Controls.Add(this.picResultPointer);
             this.DoubleBuffered = true;
-            this.Name = "BelrivikSPLBar";
+            this.Name = "CisscaSPLBar";
             this.Size = new System.Drawing.Size(150, 360);
             ((System.ComponentModel.ISupportInitialize)(this.picResultPointer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picTargetPointer)).EndInit();

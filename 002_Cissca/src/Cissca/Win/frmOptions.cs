@@ -2,10 +2,9 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Belrivik.Resources;
-using ShellNamespace;
+using Cissca.Resources;
 
-namespace Belrivik.Win
+namespace Cissca.Win
 {
 	/// <summary>
 	/// Options dialog. Each click writes straight into the shared Options, so closing applies
@@ -14,7 +13,7 @@ namespace Belrivik.Win
 	public class frmOptions : System.Windows.Forms.Form
 	{
 		private Options _Options;
-		private Belrivik.Resources.Resources _Resources;
+		private Cissca.Resources.Resources _Resources;
 
 		private System.Windows.Forms.Label lblSPL;
 		private System.Windows.Forms.Label lblUnit;
@@ -23,19 +22,19 @@ namespace Belrivik.Win
 		private System.Windows.Forms.Label txtVersion;
 		private System.Windows.Forms.Label lblVersion;
 		private System.Windows.Forms.Label lblAuthor;
-		private BelrivikButton btnEnglish;
-		private BelrivikButton btnJapanese;
-		private BelrivikButton btnClose;
-		private BelrivikButton btnMeters;
-		private BelrivikButton btnFeet;
-		private BelrivikButton btnOn;
-		private BelrivikButton btnOff;
+		private CisscaButton btnEnglish;
+		private CisscaButton btnJapanese;
+		private CisscaButton btnClose;
+		private CisscaButton btnMeters;
+		private CisscaButton btnFeet;
+		private CisscaButton btnOn;
+		private CisscaButton btnOff;
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 
-		public frmOptions(Options Options, Belrivik.Resources.Resources Resources, frmMain form)
+		public frmOptions(Options Options, Cissca.Resources.Resources Resources, frmMain form)
 		{
 			//
 			// Required for Windows Form Designer support
@@ -79,7 +78,7 @@ namespace Belrivik.Win
 			_Options.Language = Options.LanguageType.English;
 			// Both language settings change before RefreshForm, because RefreshForm reads every
 			// string from _Resources.
-			_Resources.Language = Belrivik.Resources.Resources.LanguageType.Engish;
+			_Resources.Language = Cissca.Resources.Resources.LanguageType.Engish;
 			RefreshForm();
 		}
 
@@ -87,7 +86,7 @@ namespace Belrivik.Win
 		{
 			btnJapanese.Selected    = true;
 			_Options.Language = Options.LanguageType.Japanese;
-			_Resources.Language = Belrivik.Resources.Resources.LanguageType.Japanese;
+			_Resources.Language = Cissca.Resources.Resources.LanguageType.Japanese;
 			RefreshForm();
 		}
 
@@ -137,28 +136,28 @@ namespace Belrivik.Win
 			lblAuthor.Text		 = _Resources.GetString("Author");
 			lblVersion.Text		 = _Resources.GetString("Version");
 			btnEnglish.Text      = _Resources.GetString("LangEnglish");
-			// Hover colours come from BelrivikEnv and replace the designer's LightSkyBlue/White on
+			// Hover colours come from CisscaEnv and replace the designer's LightSkyBlue/White on
 			// every refresh.
-			btnEnglish.HoverBackColor = BelrivikEnv.HoverBackColor;
-			btnEnglish.HoverForeColor = BelrivikEnv.HoverForekColor;
+			btnEnglish.HoverBackColor = CisscaEnv.HoverBackColor;
+			btnEnglish.HoverForeColor = CisscaEnv.HoverForekColor;
 			btnJapanese.Text     = _Resources.GetString("Japanese");
-			btnJapanese.HoverBackColor = BelrivikEnv.HoverBackColor;
-			btnJapanese.HoverForeColor = BelrivikEnv.HoverForekColor;
+			btnJapanese.HoverBackColor = CisscaEnv.HoverBackColor;
+			btnJapanese.HoverForeColor = CisscaEnv.HoverForekColor;
 			btnMeters.Text       = _Resources.GetString("Meters");
-			btnMeters.HoverBackColor = BelrivikEnv.HoverBackColor;
-			btnMeters.HoverForeColor = BelrivikEnv.HoverForekColor;
+			btnMeters.HoverBackColor = CisscaEnv.HoverBackColor;
+			btnMeters.HoverForeColor = CisscaEnv.HoverForekColor;
 			btnFeet.Text         = _Resources.GetString("Feet");
-			btnFeet.HoverBackColor = BelrivikEnv.HoverBackColor;
-			btnFeet.HoverForeColor = BelrivikEnv.HoverForekColor;
+			btnFeet.HoverBackColor = CisscaEnv.HoverBackColor;
+			btnFeet.HoverForeColor = CisscaEnv.HoverForekColor;
             btnOn.Text           = _Resources.GetString("On");
-			btnOn.HoverBackColor = BelrivikEnv.HoverBackColor;
-			btnOn.HoverForeColor = BelrivikEnv.HoverForekColor;
+			btnOn.HoverBackColor = CisscaEnv.HoverBackColor;
+			btnOn.HoverForeColor = CisscaEnv.HoverForekColor;
             btnOff.Text          = _Resources.GetString("Off");
-			btnOff.HoverBackColor = BelrivikEnv.HoverBackColor;
-			btnOff.HoverForeColor = BelrivikEnv.HoverForekColor;
+			btnOff.HoverBackColor = CisscaEnv.HoverBackColor;
+			btnOff.HoverForeColor = CisscaEnv.HoverForekColor;
 			btnClose.Text        = _Resources.GetString("Close");
-			btnClose.HoverBackColor = BelrivikEnv.HoverBackColor;
-			btnClose.HoverForeColor = BelrivikEnv.HoverForekColor;
+			btnClose.HoverBackColor = CisscaEnv.HoverBackColor;
+			btnClose.HoverForeColor = CisscaEnv.HoverForekColor;
 			// Replaces the designer placeholder "3.0" with the assembly's product version.
 			txtVersion.Text      = Application.ProductVersion;
 
@@ -232,13 +231,13 @@ namespace Belrivik.Win
             this.txtVersion = new System.Windows.Forms.Label();
             this.lblVersion = new System.Windows.Forms.Label();
             this.lblAuthor = new System.Windows.Forms.Label();
-            this.btnOff = new Belrivik.Win.BelrivikButton();
-            this.btnOn = new Belrivik.Win.BelrivikButton();
-            this.btnFeet = new Belrivik.Win.BelrivikButton();
-            this.btnMeters = new Belrivik.Win.BelrivikButton();
-            this.btnClose = new Belrivik.Win.BelrivikButton();
-            this.btnJapanese = new Belrivik.Win.BelrivikButton();
-            this.btnEnglish = new Belrivik.Win.BelrivikButton();
+            this.btnOff = new Cissca.Win.CisscaButton();
+            this.btnOn = new Cissca.Win.CisscaButton();
+            this.btnFeet = new Cissca.Win.CisscaButton();
+            this.btnMeters = new Cissca.Win.CisscaButton();
+            this.btnClose = new Cissca.Win.CisscaButton();
+            this.btnJapanese = new Cissca.Win.CisscaButton();
+            this.btnEnglish = new Cissca.Win.CisscaButton();
             this.SuspendLayout();
             // 
             // lblSPL
@@ -314,9 +313,9 @@ namespace Belrivik.Win
             this.btnOff.ButtonEnableBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             this.btnOff.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.btnOff.ButtonEnableImage = null;
-            this.btnOff.BelrivikEnabled = true;
+            this.btnOff.CisscaEnabled = true;
             this.btnOff.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnOff.DrawingMode = Belrivik.Win.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.btnOff.DrawingMode = Cissca.Win.CisscaButton.DrawingModeType.PaintDrawing;
             this.btnOff.ForeColor = System.Drawing.Color.Black;
             this.btnOff.HoverBackColor = System.Drawing.Color.LightSkyBlue;
             this.btnOff.HoverForeColor = System.Drawing.Color.White;
@@ -354,9 +353,9 @@ namespace Belrivik.Win
             this.btnOn.ButtonEnableBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             this.btnOn.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.btnOn.ButtonEnableImage = null;
-            this.btnOn.BelrivikEnabled = true;
+            this.btnOn.CisscaEnabled = true;
             this.btnOn.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnOn.DrawingMode = Belrivik.Win.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.btnOn.DrawingMode = Cissca.Win.CisscaButton.DrawingModeType.PaintDrawing;
             this.btnOn.ForeColor = System.Drawing.Color.Black;
             this.btnOn.HoverBackColor = System.Drawing.Color.LightSkyBlue;
             this.btnOn.HoverForeColor = System.Drawing.Color.White;
@@ -394,9 +393,9 @@ namespace Belrivik.Win
             this.btnFeet.ButtonEnableBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             this.btnFeet.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.btnFeet.ButtonEnableImage = null;
-            this.btnFeet.BelrivikEnabled = true;
+            this.btnFeet.CisscaEnabled = true;
             this.btnFeet.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnFeet.DrawingMode = Belrivik.Win.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.btnFeet.DrawingMode = Cissca.Win.CisscaButton.DrawingModeType.PaintDrawing;
             this.btnFeet.ForeColor = System.Drawing.Color.Black;
             this.btnFeet.HoverBackColor = System.Drawing.Color.LightSkyBlue;
             this.btnFeet.HoverForeColor = System.Drawing.Color.White;
@@ -434,9 +433,9 @@ namespace Belrivik.Win
             this.btnMeters.ButtonEnableBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             this.btnMeters.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.btnMeters.ButtonEnableImage = null;
-            this.btnMeters.BelrivikEnabled = true;
+            this.btnMeters.CisscaEnabled = true;
             this.btnMeters.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnMeters.DrawingMode = Belrivik.Win.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.btnMeters.DrawingMode = Cissca.Win.CisscaButton.DrawingModeType.PaintDrawing;
             this.btnMeters.ForeColor = System.Drawing.Color.Black;
             this.btnMeters.HoverBackColor = System.Drawing.Color.LightSkyBlue;
             this.btnMeters.HoverForeColor = System.Drawing.Color.White;
@@ -474,9 +473,9 @@ namespace Belrivik.Win
             this.btnClose.ButtonEnableBackColor = System.Drawing.Color.White;
             this.btnClose.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.btnClose.ButtonEnableImage = null;
-            this.btnClose.BelrivikEnabled = true;
+            this.btnClose.CisscaEnabled = true;
             this.btnClose.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnClose.DrawingMode = Belrivik.Win.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.btnClose.DrawingMode = Cissca.Win.CisscaButton.DrawingModeType.PaintDrawing;
             this.btnClose.ForeColor = System.Drawing.Color.Black;
             this.btnClose.HoverBackColor = System.Drawing.Color.LightSkyBlue;
             this.btnClose.HoverForeColor = System.Drawing.Color.White;
@@ -514,9 +513,9 @@ namespace Belrivik.Win
             this.btnJapanese.ButtonEnableBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             this.btnJapanese.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.btnJapanese.ButtonEnableImage = null;
-            this.btnJapanese.BelrivikEnabled = true;
+            this.btnJapanese.CisscaEnabled = true;
             this.btnJapanese.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnJapanese.DrawingMode = Belrivik.Win.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.btnJapanese.DrawingMode = Cissca.Win.CisscaButton.DrawingModeType.PaintDrawing;
             this.btnJapanese.ForeColor = System.Drawing.Color.Black;
             this.btnJapanese.HoverBackColor = System.Drawing.Color.LightSkyBlue;
             this.btnJapanese.HoverForeColor = System.Drawing.Color.White;
@@ -554,9 +553,9 @@ namespace Belrivik.Win
             this.btnEnglish.ButtonEnableBackColor = System.Drawing.SystemColors.ControlLight;
             this.btnEnglish.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.btnEnglish.ButtonEnableImage = null;
-            this.btnEnglish.BelrivikEnabled = true;
+            this.btnEnglish.CisscaEnabled = true;
             this.btnEnglish.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnEnglish.DrawingMode = Belrivik.Win.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.btnEnglish.DrawingMode = Cissca.Win.CisscaButton.DrawingModeType.PaintDrawing;
             this.btnEnglish.ForeColor = System.Drawing.Color.Black;
             this.btnEnglish.HoverBackColor = System.Drawing.Color.LightSkyBlue;
             this.btnEnglish.HoverForeColor = System.Drawing.Color.White;

@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Belrivik.Resources;
+using Cissca.Resources;
 
-namespace Belrivik.Win
+namespace Cissca.Win
 {
-    public partial class BelrivikSPLBar : UserControl
+    public partial class CisscaSPLBar : UserControl
     {
         #region SPLItem class
 
@@ -100,7 +100,7 @@ namespace Belrivik.Win
 
         #region Constructor
 
-        public BelrivikSPLBar()
+        public CisscaSPLBar()
         {
             InitializeComponent();
             // These resources are built with the DPI coefficient and replace the images set by the

@@ -1,11 +1,11 @@
 #pragma warning disable 1591
 
-namespace Belrivik.Win {
+namespace Cissca.Win {
     partial class frmMain {
 		private void InitializeComponentPart10()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
-			this.inpSetting_Woofer_Position_9.DrawingMode = BelrivikButton.DrawingModeType.ImageDrawing;
+			this.inpSetting_Woofer_Position_9.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
 			this.inpSetting_Woofer_Position_9.HoverBackColor = System.Drawing.Color.DarkCyan;
 			this.inpSetting_Woofer_Position_9.HoverForeColor = System.Drawing.Color.White;
 			this.inpSetting_Woofer_Position_9.HoverImage = null;
@@ -39,9 +39,9 @@ namespace Belrivik.Win {
 			this.inpSetting_Woofer_Position_8.ButtonEnableBackColor = System.Drawing.Color.LightGray;
 			this.inpSetting_Woofer_Position_8.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpSetting_Woofer_Position_8.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpSetting_Woofer_Position_8.ButtonEnableImage")));
-			this.inpSetting_Woofer_Position_8.BelrivikEnabled = true;
+			this.inpSetting_Woofer_Position_8.CisscaEnabled = true;
 			this.inpSetting_Woofer_Position_8.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpSetting_Woofer_Position_8.DrawingMode = BelrivikButton.DrawingModeType.ImageDrawing;
+			this.inpSetting_Woofer_Position_8.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
 			this.inpSetting_Woofer_Position_8.HoverBackColor = System.Drawing.Color.DarkCyan;
 			this.inpSetting_Woofer_Position_8.HoverForeColor = System.Drawing.Color.White;
 			this.inpSetting_Woofer_Position_8.HoverImage = null;
@@ -75,9 +75,9 @@ namespace Belrivik.Win {
 			this.inpSetting_Woofer_Position_7.ButtonEnableBackColor = System.Drawing.Color.LightGray;
 			this.inpSetting_Woofer_Position_7.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpSetting_Woofer_Position_7.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpSetting_Woofer_Position_7.ButtonEnableImage")));
-			this.inpSetting_Woofer_Position_7.BelrivikEnabled = true;
+			this.inpSetting_Woofer_Position_7.CisscaEnabled = true;
 			this.inpSetting_Woofer_Position_7.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpSetting_Woofer_Position_7.DrawingMode = BelrivikButton.DrawingModeType.ImageDrawing;
+			this.inpSetting_Woofer_Position_7.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
 			this.inpSetting_Woofer_Position_7.HoverBackColor = System.Drawing.Color.DarkCyan;
 			this.inpSetting_Woofer_Position_7.HoverForeColor = System.Drawing.Color.White;
 			this.inpSetting_Woofer_Position_7.HoverImage = null;
@@ -111,9 +111,9 @@ namespace Belrivik.Win {
 			this.inpSetting_Woofer_Position_5.ButtonEnableBackColor = System.Drawing.Color.LightGray;
 			this.inpSetting_Woofer_Position_5.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpSetting_Woofer_Position_5.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpSetting_Woofer_Position_5.ButtonEnableImage")));
-			this.inpSetting_Woofer_Position_5.BelrivikEnabled = true;
+			this.inpSetting_Woofer_Position_5.CisscaEnabled = true;
 			this.inpSetting_Woofer_Position_5.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpSetting_Woofer_Position_5.DrawingMode = BelrivikButton.DrawingModeType.ImageDrawing;
+			this.inpSetting_Woofer_Position_5.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
 			this.inpSetting_Woofer_Position_5.HoverBackColor = System.Drawing.Color.DarkCyan;
 			this.inpSetting_Woofer_Position_5.HoverForeColor = System.Drawing.Color.White;
 			this.inpSetting_Woofer_Position_5.HoverImage = null;
@@ -147,9 +147,9 @@ namespace Belrivik.Win {
 			this.inpSetting_Woofer_Position_3.ButtonEnableBackColor = System.Drawing.Color.LightGray;
 			this.inpSetting_Woofer_Position_3.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpSetting_Woofer_Position_3.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpSetting_Woofer_Position_3.ButtonEnableImage")));
-			this.inpSetting_Woofer_Position_3.BelrivikEnabled = true;
+			this.inpSetting_Woofer_Position_3.CisscaEnabled = true;
 			this.inpSetting_Woofer_Position_3.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpSetting_Woofer_Position_3.DrawingMode = BelrivikButton.DrawingModeType.ImageDrawing;
+			this.inpSetting_Woofer_Position_3.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
 			this.inpSetting_Woofer_Position_3.HoverBackColor = System.Drawing.Color.DarkCyan;
 			this.inpSetting_Woofer_Position_3.HoverForeColor = System.Drawing.Color.White;
 			this.inpSetting_Woofer_Position_3.HoverImage = null;
@@ -183,9 +183,9 @@ namespace Belrivik.Win {
 			this.inpSetting_Woofer_Position_2.ButtonEnableBackColor = System.Drawing.Color.LightGray;
 			this.inpSetting_Woofer_Position_2.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpSetting_Woofer_Position_2.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpSetting_Woofer_Position_2.ButtonEnableImage")));
-			this.inpSetting_Woofer_Position_2.BelrivikEnabled = true;
+			this.inpSetting_Woofer_Position_2.CisscaEnabled = true;
 			this.inpSetting_Woofer_Position_2.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpSetting_Woofer_Position_2.DrawingMode = BelrivikButton.DrawingModeType.ImageDrawing;
+			this.inpSetting_Woofer_Position_2.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
 			this.inpSetting_Woofer_Position_2.HoverBackColor = System.Drawing.Color.DarkCyan;
 			this.inpSetting_Woofer_Position_2.HoverForeColor = System.Drawing.Color.White;
 			this.inpSetting_Woofer_Position_2.HoverImage = null;
@@ -219,9 +219,9 @@ namespace Belrivik.Win {
 			this.inpSetting_Woofer_Position_1.ButtonEnableBackColor = System.Drawing.Color.LightGray;
 			this.inpSetting_Woofer_Position_1.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpSetting_Woofer_Position_1.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpSetting_Woofer_Position_1.ButtonEnableImage")));
-			this.inpSetting_Woofer_Position_1.BelrivikEnabled = true;
+			this.inpSetting_Woofer_Position_1.CisscaEnabled = true;
 			this.inpSetting_Woofer_Position_1.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpSetting_Woofer_Position_1.DrawingMode = BelrivikButton.DrawingModeType.ImageDrawing;
+			this.inpSetting_Woofer_Position_1.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
 			this.inpSetting_Woofer_Position_1.HoverBackColor = System.Drawing.Color.DarkCyan;
 			this.inpSetting_Woofer_Position_1.HoverForeColor = System.Drawing.Color.White;
 			this.inpSetting_Woofer_Position_1.HoverImage = null;
@@ -282,9 +282,9 @@ namespace Belrivik.Win {
 			this.inpSetting_Back.ButtonEnableBackColor = System.Drawing.Color.OldLace;
 			this.inpSetting_Back.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpSetting_Back.ButtonEnableImage = null;
-			this.inpSetting_Back.BelrivikEnabled = true;
+			this.inpSetting_Back.CisscaEnabled = true;
 			this.inpSetting_Back.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpSetting_Back.DrawingMode = BelrivikButton.DrawingModeType.PaintDrawing;
+			this.inpSetting_Back.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
 			this.inpSetting_Back.ForeColor = System.Drawing.Color.Black;
 			this.inpSetting_Back.HoverBackColor = System.Drawing.Color.LightSeaGreen;
 			this.inpSetting_Back.HoverForeColor = System.Drawing.Color.White;
@@ -322,9 +322,9 @@ namespace Belrivik.Win {
 			this.inpSetting_Next.ButtonEnableBackColor = System.Drawing.Color.OldLace;
 			this.inpSetting_Next.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpSetting_Next.ButtonEnableImage = null;
-			this.inpSetting_Next.BelrivikEnabled = true;
+			this.inpSetting_Next.CisscaEnabled = true;
 			this.inpSetting_Next.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpSetting_Next.DrawingMode = BelrivikButton.DrawingModeType.PaintDrawing;
+			this.inpSetting_Next.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
 			this.inpSetting_Next.ForeColor = System.Drawing.Color.Black;
 			this.inpSetting_Next.HoverBackColor = System.Drawing.Color.LightSeaGreen;
 			this.inpSetting_Next.HoverForeColor = System.Drawing.Color.White;
@@ -375,14 +375,14 @@ namespace Belrivik.Win {
 			this.inpAmp.ButtonEnableBackColor = System.Drawing.Color.White;
 			this.inpAmp.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpAmp.ButtonEnableImage = null;
-			this.inpAmp.BelrivikEnabled = true;
+			this.inpAmp.CisscaEnabled = true;
 			this.inpAmp.Controls.Add(this.inpAmp_AmpList);
 			this.inpAmp.Controls.Add(this.inpAmp_Amp_Title);
 			this.inpAmp.Controls.Add(this.inpAmp_Back);
 			this.inpAmp.Controls.Add(this.inpAmp_Next);
 			this.inpAmp.Controls.Add(this.inpAmp_Title);
 			this.inpAmp.Cursor = System.Windows.Forms.Cursors.Default;
-			this.inpAmp.DrawingMode = BelrivikButton.DrawingModeType.PaintDrawing;
+			this.inpAmp.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
 			this.inpAmp.ForeColor = System.Drawing.Color.Black;
 			this.inpAmp.HoverBackColor = System.Drawing.Color.White;
 			this.inpAmp.HoverForeColor = System.Drawing.Color.Black;
@@ -441,9 +441,9 @@ namespace Belrivik.Win {
 			this.inpAmp_Back.ButtonEnableBackColor = System.Drawing.Color.OldLace;
 			this.inpAmp_Back.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpAmp_Back.ButtonEnableImage = null;
-			this.inpAmp_Back.BelrivikEnabled = true;
+			this.inpAmp_Back.CisscaEnabled = true;
 			this.inpAmp_Back.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpAmp_Back.DrawingMode = BelrivikButton.DrawingModeType.PaintDrawing;
+			this.inpAmp_Back.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
 			this.inpAmp_Back.ForeColor = System.Drawing.Color.Black;
 			this.inpAmp_Back.HoverBackColor = System.Drawing.Color.LightSeaGreen;
 			this.inpAmp_Back.HoverForeColor = System.Drawing.Color.White;
@@ -481,9 +481,9 @@ namespace Belrivik.Win {
 			this.inpAmp_Next.ButtonEnableBackColor = System.Drawing.Color.OldLace;
 			this.inpAmp_Next.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpAmp_Next.ButtonEnableImage = null;
-			this.inpAmp_Next.BelrivikEnabled = true;
+			this.inpAmp_Next.CisscaEnabled = true;
 			this.inpAmp_Next.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpAmp_Next.DrawingMode = BelrivikButton.DrawingModeType.PaintDrawing;
+			this.inpAmp_Next.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
 			this.inpAmp_Next.ForeColor = System.Drawing.Color.Black;
 			this.inpAmp_Next.HoverBackColor = System.Drawing.Color.LightSeaGreen;
 			this.inpAmp_Next.HoverForeColor = System.Drawing.Color.White;
@@ -534,7 +534,7 @@ namespace Belrivik.Win {
 			this.inpFinish.ButtonEnableBackColor = System.Drawing.Color.White;
 			this.inpFinish.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpFinish.ButtonEnableImage = null;
-			this.inpFinish.BelrivikEnabled = true;
+			this.inpFinish.CisscaEnabled = true;
 			this.inpFinish.Controls.Add(this.inpFinish_Back);
 			this.inpFinish.Controls.Add(this.inpFinish_Amp_Help);
 			this.inpFinish.Controls.Add(this.inpFinish_AmpList);
@@ -545,7 +545,7 @@ namespace Belrivik.Win {
 			this.inpFinish.Controls.Add(this.inpFinish_Report);
 			this.inpFinish.Controls.Add(this.inpFinish_Title);
 			this.inpFinish.Cursor = System.Windows.Forms.Cursors.Default;
-			this.inpFinish.DrawingMode = BelrivikButton.DrawingModeType.PaintDrawing;
+			this.inpFinish.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
 			this.inpFinish.ForeColor = System.Drawing.Color.Black;
 			this.inpFinish.HoverBackColor = System.Drawing.Color.White;
 			this.inpFinish.HoverForeColor = System.Drawing.Color.Black;
@@ -580,9 +580,9 @@ namespace Belrivik.Win {
 			this.inpFinish_Back.ButtonEnableBackColor = System.Drawing.Color.OldLace;
 			this.inpFinish_Back.ButtonEnableForeColor = System.Drawing.Color.Black;
 			this.inpFinish_Back.ButtonEnableImage = null;
-			this.inpFinish_Back.BelrivikEnabled = true;
+			this.inpFinish_Back.CisscaEnabled = true;
 			this.inpFinish_Back.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpFinish_Back.DrawingMode = BelrivikButton.DrawingModeType.PaintDrawing;
+			this.inpFinish_Back.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
 			this.inpFinish_Back.ForeColor = System.Drawing.Color.Black;
 			this.inpFinish_Back.HoverBackColor = System.Drawing.Color.LightSeaGreen;
 			this.inpFinish_Back.HoverForeColor = System.Drawing.Color.White;
@@ -867,9 +867,9 @@ namespace Belrivik.Win {
 			this.inpFinish_Woofer_Title.ButtonEnableBackColor = System.Drawing.Color.Gray;
 			this.inpFinish_Woofer_Title.ButtonEnableForeColor = System.Drawing.Color.White;
 			this.inpFinish_Woofer_Title.ButtonEnableImage = null;
-			this.inpFinish_Woofer_Title.BelrivikEnabled = true;
+			this.inpFinish_Woofer_Title.CisscaEnabled = true;
 			this.inpFinish_Woofer_Title.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.inpFinish_Woofer_Title.DrawingMode = BelrivikButton.DrawingModeType.PaintDrawing;
+			this.inpFinish_Woofer_Title.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
 			this.inpFinish_Woofer_Title.ForeColor = System.Drawing.Color.White;
 			this.inpFinish_Woofer_Title.HoverBackColor = System.Drawing.Color.DarkCyan;
 			this.inpFinish_Woofer_Title.HoverForeColor = System.Drawing.Color.White;

@@ -1,4 +1,4 @@
-namespace Belrivik.Win {
+namespace Cissca.Win {
     using System;
     using System.Drawing;
     using System.Drawing.Drawing2D;
@@ -7,40 +7,10 @@ namespace Belrivik.Win {
     using System.Resources;
     using System.Linq.Expressions;
 
-    using ShellNamespace;
     
-    using Belrivik.Logic.Interior.Speaker;
-    using Belrivik.Logic.Interior.Algorithm;
-    using Belrivik.Logic.Interior.Counter;
-    using Belrivik.Logic.Interior.File.Wav;
-    using Belrivik.Logic.Interior.Forms;
-    using Belrivik.Logic.Structure.Common;
-    using Belrivik.Logic.Structure.Counter;
-    using Belrivik.Logic.Structure.Detector;
-    using Belrivik.Logic.Structure.Micing;
-    using Belrivik.Logic.Structure.Pattern;
-    using Belrivik.Logic.Structure.Speaker;
-    using Belrivik.Logic.Structure.Forms;
-    using Belrivik.Logic.Structure.Generator;
-    using Belrivik.Logic.Structure.Application;
-    using Belrivik.Logic.Structure.Application.MicingGroup;
-    using Belrivik.Logic.Define;
-    using Belrivik.Logic.Interior.Chain.Visualization;
     using System.ComponentModel;
-    using Belrivik.Logic.Structure.File.Ini;
-    using Belrivik.Logic.Structure.Visualization;
-    using Belrivik.Logic.Structure.File.Csf;
-    using Belrivik.Logic.Interior.File;
-    using Belrivik.Resources;
-    using Belrivik.Win.Logic;
-    using Belrivik.Logic.Interior.File.Ini;
-    using Belrivik.Logic.Interior.Forms.Spectroscope2;
-    using Belrivik.Logic.Structure.Generator.Realtone;
+    using Cissca.Resources;
     
-    using Belrivik.Logic.Interior.Moving;
-    using Belrivik.Logic.Structure.Moving;
-    using NAudio.Wave;
-    using Belrivik.Win.Drawing;
 
     public partial class frmMain : Form {
         /// <summary>
@@ -111,9 +81,9 @@ namespace Belrivik.Win {
             this.inpPattern_Woofer_Position_8.ButtonEnableBackColor = System.Drawing.Color.LightGray;
             this.inpPattern_Woofer_Position_8.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpPattern_Woofer_Position_8.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpPattern_Woofer_Position_8.ButtonEnableImage")));
-            this.inpPattern_Woofer_Position_8.BelrivikEnabled = true;
+            this.inpPattern_Woofer_Position_8.CisscaEnabled = true;
             this.inpPattern_Woofer_Position_8.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpPattern_Woofer_Position_8.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.ImageDrawing;
+            this.inpPattern_Woofer_Position_8.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
             this.inpPattern_Woofer_Position_8.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpPattern_Woofer_Position_8.HoverForeColor = System.Drawing.Color.White;
             this.inpPattern_Woofer_Position_8.HoverImage = null;
@@ -147,9 +117,9 @@ namespace Belrivik.Win {
             this.inpPattern_Woofer_Position_9.ButtonEnableBackColor = System.Drawing.Color.LightGray;
             this.inpPattern_Woofer_Position_9.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpPattern_Woofer_Position_9.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpPattern_Woofer_Position_9.ButtonEnableImage")));
-            this.inpPattern_Woofer_Position_9.BelrivikEnabled = true;
+            this.inpPattern_Woofer_Position_9.CisscaEnabled = true;
             this.inpPattern_Woofer_Position_9.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpPattern_Woofer_Position_9.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.ImageDrawing;
+            this.inpPattern_Woofer_Position_9.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
             this.inpPattern_Woofer_Position_9.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpPattern_Woofer_Position_9.HoverForeColor = System.Drawing.Color.White;
             this.inpPattern_Woofer_Position_9.HoverImage = null;
@@ -183,9 +153,9 @@ namespace Belrivik.Win {
             this.inpPattern_Woofer_Position_7.ButtonEnableBackColor = System.Drawing.Color.LightGray;
             this.inpPattern_Woofer_Position_7.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpPattern_Woofer_Position_7.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpPattern_Woofer_Position_7.ButtonEnableImage")));
-            this.inpPattern_Woofer_Position_7.BelrivikEnabled = true;
+            this.inpPattern_Woofer_Position_7.CisscaEnabled = true;
             this.inpPattern_Woofer_Position_7.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpPattern_Woofer_Position_7.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.ImageDrawing;
+            this.inpPattern_Woofer_Position_7.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
             this.inpPattern_Woofer_Position_7.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpPattern_Woofer_Position_7.HoverForeColor = System.Drawing.Color.White;
             this.inpPattern_Woofer_Position_7.HoverImage = null;
@@ -219,9 +189,9 @@ namespace Belrivik.Win {
             this.inpPattern_Woofer_Position_6.ButtonEnableBackColor = System.Drawing.Color.LightGray;
             this.inpPattern_Woofer_Position_6.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpPattern_Woofer_Position_6.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpPattern_Woofer_Position_6.ButtonEnableImage")));
-            this.inpPattern_Woofer_Position_6.BelrivikEnabled = true;
+            this.inpPattern_Woofer_Position_6.CisscaEnabled = true;
             this.inpPattern_Woofer_Position_6.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpPattern_Woofer_Position_6.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.ImageDrawing;
+            this.inpPattern_Woofer_Position_6.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
             this.inpPattern_Woofer_Position_6.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpPattern_Woofer_Position_6.HoverForeColor = System.Drawing.Color.White;
             this.inpPattern_Woofer_Position_6.HoverImage = null;
@@ -255,9 +225,9 @@ namespace Belrivik.Win {
             this.inpPattern_Woofer_Position_5.ButtonEnableBackColor = System.Drawing.Color.LightGray;
             this.inpPattern_Woofer_Position_5.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpPattern_Woofer_Position_5.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpPattern_Woofer_Position_5.ButtonEnableImage")));
-            this.inpPattern_Woofer_Position_5.BelrivikEnabled = true;
+            this.inpPattern_Woofer_Position_5.CisscaEnabled = true;
             this.inpPattern_Woofer_Position_5.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpPattern_Woofer_Position_5.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.ImageDrawing;
+            this.inpPattern_Woofer_Position_5.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
             this.inpPattern_Woofer_Position_5.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpPattern_Woofer_Position_5.HoverForeColor = System.Drawing.Color.White;
             this.inpPattern_Woofer_Position_5.HoverImage = null;
@@ -291,9 +261,9 @@ namespace Belrivik.Win {
             this.inpPattern_Woofer_Position_4.ButtonEnableBackColor = System.Drawing.Color.LightGray;
             this.inpPattern_Woofer_Position_4.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpPattern_Woofer_Position_4.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpPattern_Woofer_Position_4.ButtonEnableImage")));
-            this.inpPattern_Woofer_Position_4.BelrivikEnabled = true;
+            this.inpPattern_Woofer_Position_4.CisscaEnabled = true;
             this.inpPattern_Woofer_Position_4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpPattern_Woofer_Position_4.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.ImageDrawing;
+            this.inpPattern_Woofer_Position_4.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
             this.inpPattern_Woofer_Position_4.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpPattern_Woofer_Position_4.HoverForeColor = System.Drawing.Color.White;
             this.inpPattern_Woofer_Position_4.HoverImage = null;
@@ -327,9 +297,9 @@ namespace Belrivik.Win {
             this.inpPattern_Woofer_Position_3.ButtonEnableBackColor = System.Drawing.Color.LightGray;
             this.inpPattern_Woofer_Position_3.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpPattern_Woofer_Position_3.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpPattern_Woofer_Position_3.ButtonEnableImage")));
-            this.inpPattern_Woofer_Position_3.BelrivikEnabled = true;
+            this.inpPattern_Woofer_Position_3.CisscaEnabled = true;
             this.inpPattern_Woofer_Position_3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpPattern_Woofer_Position_3.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.ImageDrawing;
+            this.inpPattern_Woofer_Position_3.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
             this.inpPattern_Woofer_Position_3.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpPattern_Woofer_Position_3.HoverForeColor = System.Drawing.Color.White;
             this.inpPattern_Woofer_Position_3.HoverImage = null;
@@ -363,9 +333,9 @@ namespace Belrivik.Win {
             this.inpPattern_Woofer_Position_2.ButtonEnableBackColor = System.Drawing.Color.LightGray;
             this.inpPattern_Woofer_Position_2.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpPattern_Woofer_Position_2.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpPattern_Woofer_Position_2.ButtonEnableImage")));
-            this.inpPattern_Woofer_Position_2.BelrivikEnabled = true;
+            this.inpPattern_Woofer_Position_2.CisscaEnabled = true;
             this.inpPattern_Woofer_Position_2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpPattern_Woofer_Position_2.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.ImageDrawing;
+            this.inpPattern_Woofer_Position_2.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
             this.inpPattern_Woofer_Position_2.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpPattern_Woofer_Position_2.HoverForeColor = System.Drawing.Color.White;
             this.inpPattern_Woofer_Position_2.HoverImage = null;
@@ -399,9 +369,9 @@ namespace Belrivik.Win {
             this.inpPattern_Woofer_Position_1.ButtonEnableBackColor = System.Drawing.Color.LightGray;
             this.inpPattern_Woofer_Position_1.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpPattern_Woofer_Position_1.ButtonEnableImage = ((System.Drawing.Image)(resources.GetObject("inpPattern_Woofer_Position_1.ButtonEnableImage")));
-            this.inpPattern_Woofer_Position_1.BelrivikEnabled = true;
+            this.inpPattern_Woofer_Position_1.CisscaEnabled = true;
             this.inpPattern_Woofer_Position_1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpPattern_Woofer_Position_1.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.ImageDrawing;
+            this.inpPattern_Woofer_Position_1.DrawingMode = CisscaButton.DrawingModeType.ImageDrawing;
             this.inpPattern_Woofer_Position_1.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpPattern_Woofer_Position_1.HoverForeColor = System.Drawing.Color.White;
             this.inpPattern_Woofer_Position_1.HoverImage = null;
@@ -449,9 +419,9 @@ namespace Belrivik.Win {
             this.inpPattern_Back.ButtonEnableBackColor = System.Drawing.Color.OldLace;
             this.inpPattern_Back.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpPattern_Back.ButtonEnableImage = null;
-            this.inpPattern_Back.BelrivikEnabled = true;
+            this.inpPattern_Back.CisscaEnabled = true;
             this.inpPattern_Back.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpPattern_Back.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.inpPattern_Back.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
             this.inpPattern_Back.ForeColor = System.Drawing.Color.Black;
             this.inpPattern_Back.HoverBackColor = System.Drawing.Color.LightSeaGreen;
             this.inpPattern_Back.HoverForeColor = System.Drawing.Color.White;
@@ -489,9 +459,9 @@ namespace Belrivik.Win {
             this.inpPattern_Next.ButtonEnableBackColor = System.Drawing.Color.OldLace;
             this.inpPattern_Next.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpPattern_Next.ButtonEnableImage = null;
-            this.inpPattern_Next.BelrivikEnabled = true;
+            this.inpPattern_Next.CisscaEnabled = true;
             this.inpPattern_Next.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpPattern_Next.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.inpPattern_Next.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
             this.inpPattern_Next.ForeColor = System.Drawing.Color.Black;
             this.inpPattern_Next.HoverBackColor = System.Drawing.Color.LightSeaGreen;
             this.inpPattern_Next.HoverForeColor = System.Drawing.Color.White;
@@ -542,14 +512,14 @@ namespace Belrivik.Win {
             this.inpApplication.ButtonEnableBackColor = System.Drawing.Color.White;
             this.inpApplication.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpApplication.ButtonEnableImage = null;
-            this.inpApplication.BelrivikEnabled = true;
+            this.inpApplication.CisscaEnabled = true;
             this.inpApplication.Controls.Add(this.inpApplication_ApplicationList);
             this.inpApplication.Controls.Add(this.inpApplication_Application_Title);
             this.inpApplication.Controls.Add(this.inpApplication_Back);
             this.inpApplication.Controls.Add(this.inpApplication_Next);
             this.inpApplication.Controls.Add(this.inpApplication_Title);
             this.inpApplication.Cursor = System.Windows.Forms.Cursors.Default;
-            this.inpApplication.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.inpApplication.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
             this.inpApplication.ForeColor = System.Drawing.Color.Black;
             this.inpApplication.HoverBackColor = System.Drawing.Color.White;
             this.inpApplication.HoverForeColor = System.Drawing.Color.Black;
@@ -608,9 +578,9 @@ namespace Belrivik.Win {
             this.inpApplication_Back.ButtonEnableBackColor = System.Drawing.Color.OldLace;
             this.inpApplication_Back.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpApplication_Back.ButtonEnableImage = null;
-            this.inpApplication_Back.BelrivikEnabled = true;
+            this.inpApplication_Back.CisscaEnabled = true;
             this.inpApplication_Back.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpApplication_Back.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.inpApplication_Back.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
             this.inpApplication_Back.ForeColor = System.Drawing.Color.Black;
             this.inpApplication_Back.HoverBackColor = System.Drawing.Color.LightSeaGreen;
             this.inpApplication_Back.HoverForeColor = System.Drawing.Color.White;
@@ -648,9 +618,9 @@ namespace Belrivik.Win {
             this.inpApplication_Next.ButtonEnableBackColor = System.Drawing.Color.OldLace;
             this.inpApplication_Next.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpApplication_Next.ButtonEnableImage = null;
-            this.inpApplication_Next.BelrivikEnabled = true;
+            this.inpApplication_Next.CisscaEnabled = true;
             this.inpApplication_Next.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpApplication_Next.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.inpApplication_Next.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
             this.inpApplication_Next.ForeColor = System.Drawing.Color.Black;
             this.inpApplication_Next.HoverBackColor = System.Drawing.Color.LightSeaGreen;
             this.inpApplication_Next.HoverForeColor = System.Drawing.Color.White;
@@ -701,7 +671,7 @@ namespace Belrivik.Win {
             this.inpSpeaker2.ButtonEnableBackColor = System.Drawing.Color.White;
             this.inpSpeaker2.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpSpeaker2.ButtonEnableImage = null;
-            this.inpSpeaker2.BelrivikEnabled = true;
+            this.inpSpeaker2.CisscaEnabled = true;
             this.inpSpeaker2.Controls.Add(this.inpSpeaker2_ImpedanceLoZ);
             this.inpSpeaker2.Controls.Add(this.inpSpeaker2_ImpedanceHiZ);
             this.inpSpeaker2.Controls.Add(this.inpSpeaker2_ImpedanceList);
@@ -719,7 +689,7 @@ namespace Belrivik.Win {
             this.inpSpeaker2.Controls.Add(this.inpSpeaker2_Next);
             this.inpSpeaker2.Controls.Add(this.inpSpeaker2_Title);
             this.inpSpeaker2.Cursor = System.Windows.Forms.Cursors.Default;
-            this.inpSpeaker2.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.inpSpeaker2.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
             this.inpSpeaker2.ForeColor = System.Drawing.Color.Black;
             this.inpSpeaker2.HoverBackColor = System.Drawing.Color.White;
             this.inpSpeaker2.HoverForeColor = System.Drawing.Color.Black;
@@ -753,9 +723,9 @@ namespace Belrivik.Win {
             this.inpSpeaker2_ImpedanceLoZ.ButtonEnableBackColor = System.Drawing.Color.LightGray;
             this.inpSpeaker2_ImpedanceLoZ.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpSpeaker2_ImpedanceLoZ.ButtonEnableImage = null;
-            this.inpSpeaker2_ImpedanceLoZ.BelrivikEnabled = true;
+            this.inpSpeaker2_ImpedanceLoZ.CisscaEnabled = true;
             this.inpSpeaker2_ImpedanceLoZ.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpSpeaker2_ImpedanceLoZ.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.inpSpeaker2_ImpedanceLoZ.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
             this.inpSpeaker2_ImpedanceLoZ.ForeColor = System.Drawing.Color.Black;
             this.inpSpeaker2_ImpedanceLoZ.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpSpeaker2_ImpedanceLoZ.HoverForeColor = System.Drawing.Color.White;
@@ -792,9 +762,9 @@ namespace Belrivik.Win {
             this.inpSpeaker2_ImpedanceHiZ.ButtonEnableBackColor = System.Drawing.Color.LightGray;
             this.inpSpeaker2_ImpedanceHiZ.ButtonEnableForeColor = System.Drawing.Color.Black;
             this.inpSpeaker2_ImpedanceHiZ.ButtonEnableImage = null;
-            this.inpSpeaker2_ImpedanceHiZ.BelrivikEnabled = true;
+            this.inpSpeaker2_ImpedanceHiZ.CisscaEnabled = true;
             this.inpSpeaker2_ImpedanceHiZ.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.inpSpeaker2_ImpedanceHiZ.DrawingMode = Win.Drawing.BelrivikButton.DrawingModeType.PaintDrawing;
+            this.inpSpeaker2_ImpedanceHiZ.DrawingMode = CisscaButton.DrawingModeType.PaintDrawing;
             this.inpSpeaker2_ImpedanceHiZ.ForeColor = System.Drawing.Color.Black;
             this.inpSpeaker2_ImpedanceHiZ.HoverBackColor = System.Drawing.Color.DarkCyan;
             this.inpSpeaker2_ImpedanceHiZ.HoverForeColor = System.Drawing.Color.White;
