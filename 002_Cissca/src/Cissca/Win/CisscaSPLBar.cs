@@ -57,7 +57,7 @@ namespace Cissca.Win
         private List<SPLItem> SPLCOLORMAP = new List<SPLItem>();
         private List<SPLItem> SPLVALUEMAP = new List<SPLItem>();
 
-        private Resources _Resources = new Resources(Program.DPICoeff);
+        private Resources.Resources _Resources = new Resources.Resources(Program.DPICoeff);
 
         #endregion
 

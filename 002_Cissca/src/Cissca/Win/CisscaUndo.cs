@@ -79,7 +79,7 @@ namespace Cissca.Win
 			}
 
 			// Types are checked in order ceiling, surface, then subwoofer. An entry with no
-			// detected difference is still recorded as a subwoofer change.
+			// detected difference keeps the type None.
 			if (_UndoList.Count >= 1)
 			{
 				if(this.IsDiffCeilingSpeaker(_UndoList.Last<UndoDetail>().CeilingData,undo.CeilingData))
@@ -94,7 +94,7 @@ namespace Cissca.Win
 					undo.SpeakerInfo.ModifyCount = ++SurfaceCount;
 
 				}
-				else
+				else if(this.IsDiffSubwooferSpeaker(_UndoList.Last<UndoDetail>().SubwooferData, undo.SubwooferData))
 				{
 					undo.SpeakerInfo.SpeakerType = ToolSpeakers.Subwoofer;
 					undo.SpeakerInfo.ModifyCount = ++SubwooferCount;
@@ -131,7 +131,7 @@ namespace Cissca.Win
 		/// <param name="group1">天吊り情報</param>
 		/// <param name="group2">天吊り情報</param>
 		/// <returns></returns>
-		private bool IsDiffCeilingSpeaker(List<UndoSaveGroup> group1, List<UndoSaveGroup> group2)
+		internal bool IsDiffCeilingSpeaker(List<UndoSaveGroup> group1, List<UndoSaveGroup> group2)
 		{
 			if (group1.Count != group2.Count)
 				return true;
@@ -165,7 +165,7 @@ namespace Cissca.Win
 		/// <param name="group1">床置き情報</param>
 		/// <param name="group2">床置き情報</param>
 		/// <returns></returns>
-		private bool IsDiffSurfaceSpeaker(List<UndoSaveGroup> group1, List<UndoSaveGroup> group2)
+		internal bool IsDiffSurfaceSpeaker(List<UndoSaveGroup> group1, List<UndoSaveGroup> group2)
 		{
 			if (group1.Count != group2.Count)
 				return true;
@@ -214,7 +214,7 @@ namespace Cissca.Win
 		/// <param name="group1">サブウーハー情報</param>
 		/// <param name="group2">サブウーハー情報</param>
 		/// <returns></returns>
-		private bool IsDiffSubwooferSpeaker(List<UndoSaveGroup> group1, List<UndoSaveGroup> group2)
+		internal bool IsDiffSubwooferSpeaker(List<UndoSaveGroup> group1, List<UndoSaveGroup> group2)
 		{
 			if (group1.Count != group2.Count)
 				return true;

@@ -56,7 +56,7 @@ namespace Cissca.Win
         /// アプリケーションのメイン エントリ ポイントです。
         /// </summary>
         [STAThread]
-        private static void Main()
+        private static void Main(string[] args)
         {
             //多重起動の防止
             string mutexName = Assembly.GetExecutingAssembly().GetName().Name;
@@ -100,7 +100,8 @@ namespace Cissca.Win
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
                 // Blocks until the main form closes; the mutex stays held for the whole session.
-                Application.Run(new frmMain());
+                // 引数 debug では開発者用のテスト画面 frmDebug を開く
+                Application.Run(args.Length > 0 && args[0] == "debug" ? (Form)new frmDebug() : new frmMain());
             }
             finally
             {
@@ -123,10 +124,13 @@ namespace Cissca.Win
         //画面のスケーリング係数を取得する
         private static float GetScalingFactor()
         {
-            // Device context of the whole screen.
-            IntPtr desktop = Graphics.FromHwnd(IntPtr.Zero).GetHdc();
+            // Device context of the whole screen, released before the Graphics is disposed.
+            Graphics graphics = Graphics.FromHwnd(IntPtr.Zero);
+            IntPtr desktop = graphics.GetHdc();
             int logicalScreenHeight = GetDeviceCaps(desktop, (int)DeviceCap.VERTRES);
             int physicalScreenHeight = GetDeviceCaps(desktop, (int)DeviceCap.DESKTOPVERTRES);
+            graphics.ReleaseHdc(desktop);
+            graphics.Dispose();
 
             // Example: physical height 1620 over logical height 1080 gives 1.5; on an unscaled
             // display both match and the result is 1.

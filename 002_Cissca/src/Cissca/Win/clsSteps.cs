@@ -17,8 +17,7 @@ namespace Cissca.Win
 		/// </summary>
 		private int _SettingStepPoint;
 		/// <summary>
-		/// Set only by the advanced step list, which stores 4 here, the StepNo of its setting step.
-		/// Read as a list index that is the confirm step, which is at index 4.
+		/// Set only by the advanced step list: the list index of its setting step (3).
 		/// </summary>
 		public int SettingSetpPoint
 		{
@@ -40,16 +39,16 @@ namespace Cissca.Win
 
 				switch (value)
 				{
-					case Project.MethodType.auto:
+					case Project.MethodType.Auto:
 						_Items = GetAutoStep();
 						break;
 
-					case Project.MethodType.basic:
+					case Project.MethodType.Basic:
 						_Items = GetBasicStep();
 
 						break;
 
-					case Project.MethodType.advanced:
+					case Project.MethodType.Advance:
 						_Items = GetAdvancedStep();
 						break;
 				}
@@ -76,15 +75,15 @@ namespace Cissca.Win
 
 					switch (_SettingMethod)
 					{
-						case Project.MethodType.auto:
+						case Project.MethodType.Auto:
 							_Items = GetAutoStep();
 							break;
 
-						case Project.MethodType.basic:
+						case Project.MethodType.Basic:
 							_Items = GetBasicStep();
 							break;
 
-						case Project.MethodType.advanced:
+						case Project.MethodType.Advance:
 							_Items = GetAdvancedStep();
 							break;
 					}
@@ -368,8 +367,8 @@ namespace Cissca.Win
 			};
 
 			wList.Add(new clsStep(new clsSetting(4), true, false));
-			// Must stay in step with the StepNo given to clsSetting just above.
-			_SettingStepPoint = 4;
+			// The index of the step just added, not its StepNo.
+			_SettingStepPoint = wList.Count - 1;
 
 			wList.Add(new clsStep(new clsConfirm(5), true, false));
 			wList.Add(new clsStep(new clsFinish(6), true, false));

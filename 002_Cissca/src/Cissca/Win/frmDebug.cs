@@ -114,7 +114,7 @@ namespace Cissca.Win
                 cmbSubwooferId.Items.Add(v.ModelName);
             }
             cmbSubwooferId.SelectedIndex = _cisscaData.Project.Speaker.Subwoofer.IndexOfCurrentModel();
-            txtSubwooferPattern.Text = _cisscaData.Project.Speaker.Subwoofer.LayoutTypeV.ToString();
+            txtSubwooferPattern.Text = _cisscaData.Project.Speaker.Subwoofer.LayoutTypeH.ToString();
             cmbSubwooferHeight.Items.Clear();
             foreach (var v in _cisscaData.Project.Speaker.Subwoofer.LayoutTexts)
             {
@@ -122,7 +122,7 @@ namespace Cissca.Win
             }
             if (_cisscaData.Project.Speaker.Subwoofer.LayoutTypeV >= 0)
             {
-                cmbSubwooferHeight.SelectedIndex = _cisscaData.Project.Speaker.Subwoofer.LayoutTypeV;
+                cmbSubwooferHeight.SelectedIndex = _cisscaData.Project.Speaker.Subwoofer.LayoutTypeV - 1;
             }
             // A final update covers the case where no selection change fired during load.
             _cisscaData.Project.Update();

@@ -24,6 +24,9 @@ namespace Cissca.Win
         ///</summary>
         public frmMain()
         {
+            // Projectを作る前に必要
+            Project.Platform = new CisscaPlatform.Win32Platform();
+
             _Resources  = new Cissca.Resources.Resources(Program.DPICoeff);
             _Undo       = new CisscaUndo();
 
@@ -40,16 +43,13 @@ namespace Cissca.Win
             InitializeForm();
             pnlResults.AutoScroll   = false;
 
-            _Resources.Language     = _Options.Language;
+            _Resources.Language     = (Cissca.Resources.Resources.LanguageType)_Options.Language;
             SetPreviousPath(_Options.PreviousPath);
 
             this._FormMode  = MainFormMode.StartForm;
             RefreshForm();
 
             SettingMainPanel();
-
-            Project.Platform = new CisscaPlatform.Win32Platform();
-
         }
 
         ///<summary>

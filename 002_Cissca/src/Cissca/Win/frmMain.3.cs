@@ -122,8 +122,10 @@ namespace Cissca.Win
             lblSettingMethod_Init.Location = new Point(550, 180);
             lblSettingMethod_Init.Width = cMenuLargeWidth;
 
+            // The three method radios (135 px wide) share one row, ending at the right edge of panel6.
             rdoAuto.Location = new Point(700, 180);
-            rdoAdvanced.Location = new Point(850, 180);
+            rdoBasic.Location = new Point(842, 180);
+            rdoAdvanced.Location = new Point(985, 180);
             panel6.Location = new Point(700, 230);
             panel6.Size = new Size(420, 250);
             lblDescription_Init.Location= new Point(10, 5);

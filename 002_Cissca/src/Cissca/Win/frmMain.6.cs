@@ -141,7 +141,7 @@ namespace Cissca.Win
 
             //SPEAKER 定数
 
-            if (_cisscaData.Project.Method == Project.MethodType.Automatic)
+            if (_cisscaData.Project.Method == Project.MethodType.Auto)
             {
                 // In automatic mode the speaker-type note uses its own text; every other method
                 // shares the general description.

@@ -747,7 +747,7 @@ namespace Cissca.Win {
             this.inpSpeaker2_ImpedanceLoZ.SelectGroup = "inpSpeaker_Density";
             this.inpSpeaker2_ImpedanceLoZ.Size = new System.Drawing.Size(193, 28);
             this.inpSpeaker2_ImpedanceLoZ.TabIndex = 25;
-            this.inpSpeaker2_ImpedanceLoZ.Text = "belrivikButton1";
+            this.inpSpeaker2_ImpedanceLoZ.Text = "cisscaButton1";
             this.inpSpeaker2_ImpedanceLoZ.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.inpSpeaker2_ImpedanceLoZ.UnSelectedImage = null;
             this.inpSpeaker2_ImpedanceLoZ.Click += new System.EventHandler(this.inpSpeaker2_ImpedanceLoZ_Click);
@@ -786,7 +786,7 @@ namespace Cissca.Win {
             this.inpSpeaker2_ImpedanceHiZ.SelectGroup = "inpSpeaker_Density";
             this.inpSpeaker2_ImpedanceHiZ.Size = new System.Drawing.Size(193, 28);
             this.inpSpeaker2_ImpedanceHiZ.TabIndex = 24;
-            this.inpSpeaker2_ImpedanceHiZ.Text = "belrivikButton1";
+            this.inpSpeaker2_ImpedanceHiZ.Text = "cisscaButton1";
             this.inpSpeaker2_ImpedanceHiZ.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.inpSpeaker2_ImpedanceHiZ.UnSelectedImage = null;
             this.inpSpeaker2_ImpedanceHiZ.Click += new System.EventHandler(this.inpSpeaker2_ImpedanceHiZ_Click);
@@ -839,7 +839,7 @@ namespace Cissca.Win {
             this.inpSpeaker2_Woofer_Title.Name = "inpSpeaker2_Woofer_Title";
             this.inpSpeaker2_Woofer_Title.Size = new System.Drawing.Size(180, cTitleLineHight);
             this.inpSpeaker2_Woofer_Title.TabIndex = 21;
-            this.inpSpeaker2_Woofer_Title.Text = "SURFACE MOUNT SPEAKER";
+            this.inpSpeaker2_Woofer_Title.Text = "SUBWOOFER";
             this.inpSpeaker2_Woofer_Title.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         }
         

@@ -134,7 +134,7 @@ namespace Cissca.Win
             var values = new List<float>();
             // Metric values pass one element to the data layer and imperial values pass two, feet
             // then inches.
-            if (_cisscaData.Project.Option.UnitType == Option.Unit.Meter)
+            if (_cisscaData.Project.Option.UnitType == Option.Unit.SI)
             {
                 values.Add(main);
                 // Two decimals match the 0.01 m step used by the up and down buttons.
@@ -220,9 +220,9 @@ namespace Cissca.Win
         {
             float min = 0f;
             float max = 0f;
-            bool isStandard = _cisscaData.Project.Method == Project.MethodType.Standard;
+            bool isAuto = _cisscaData.Project.Method == Project.MethodType.Auto;
 
-            if (optionUnit == Option.Unit.Meter)
+            if (optionUnit == Option.Unit.SI)
             {
                 switch (item)
                 {
@@ -232,9 +232,9 @@ namespace Cissca.Win
                         max = 50f;
                         break;
                     case RoomItems.Z:
-                        // In the Standard method the height may not drop below the listening
+                        // In the Auto method the height may not drop below the listening
                         // height, with 2 m as the floor either way.
-                        if (isStandard)
+                        if (isAuto)
                         {
                             float listeningHeight = _cisscaData.Project.Room.ListeningHeight;
                             min = listeningHeight > 2f ? listeningHeight : 2f;
@@ -247,9 +247,9 @@ namespace Cissca.Win
                         break;
                     case RoomItems.E:
                         min = 0f;
-                        // In the Standard method E is capped by the stored room height, so it can
+                        // In the Auto method E is capped by the stored room height, so it can
                         // never exceed the ceiling.
-                        if (isStandard)
+                        if (isAuto)
                         {
                             float height = _cisscaData.Project.Room.Height;
                             max = height < cRoomEMax_m ? height : cRoomEMax_m;
@@ -264,7 +264,7 @@ namespace Cissca.Win
                 return IsInRange(CisscaData.ValidateNumericRange(min, max, in1.ToString()));
             }
 
-            // Z and E bound each other in the Standard method, so the opposite field's feet and
+            // Z and E bound each other in the Auto method, so the opposite field's feet and
             // inches are read straight from its text boxes before the range is set.
             string otherFeet = null;
             string otherInch = null;
@@ -294,9 +294,9 @@ namespace Cissca.Win
                     max = 164.01f;
                     break;
                 case RoomItems.Z:
-                    if (isStandard)
+                    if (isAuto)
                     {
-                        // In the Standard method the height may not fall below the value read from
+                        // In the Auto method the height may not fall below the value read from
                         // the E fields, nor below cRoomZMin_i.
                         float ear = ConvertFromInputFeet(otherFeet, otherInch);
                         min = ear > cRoomZMin_i ? ear : cRoomZMin_i;
@@ -309,9 +309,9 @@ namespace Cissca.Win
                     break;
                 case RoomItems.E:
                     min = 0f;
-                    if (isStandard)
+                    if (isAuto)
                     {
-                        // In the Standard method E is capped by the current height from the Z
+                        // In the Auto method E is capped by the current height from the Z
                         // fields, and also by cRoomEMax_i.
                         float height = ConvertFromInputFeet(otherFeet, otherInch);
                         max = height < cRoomEMax_i ? height : cRoomEMax_i;
@@ -337,7 +337,7 @@ namespace Cissca.Win
         /// </summary>
         private void SetCursorRoom(Option.Unit unit, RoomItems item)
         {
-            if (unit == Option.Unit.Meter)
+            if (unit == Option.Unit.SI)
             {
                 switch (item)
                 {
@@ -385,7 +385,7 @@ namespace Cissca.Win
                 return false;
             }
 
-            if (unit == Option.Unit.Meter)
+            if (unit == Option.Unit.SI)
             {
                 switch (item)
                 {
@@ -455,12 +455,12 @@ namespace Cissca.Win
         #region Speaker
 
         /// <summary>
-        /// The Standard method shows only the ceiling type list; other methods show the checkable
+        /// The Auto method shows only the ceiling type list; other methods show the checkable
         /// type list in the same spot.
         /// </summary>
         private void SpeakerTypeControl(Project project)
         {
-            if (project.Method == Project.MethodType.Standard)
+            if (project.Method == Project.MethodType.Auto)
             {
                 inpSpeaker_CheckTypeList.Visible = false;
                 inpSpeaker_TypeList_Ceiling.Visible = true;

@@ -219,7 +219,6 @@ namespace Cissca.Win
         private SpeakerModel _model;
 
         //画面のコントロール
-        private System.ComponentModel.IContainer components;
         /// <summary>
         /// The start, init and main panels are separate containers. Only one is meant to be shown
         /// at a time, with the form mode selecting which.

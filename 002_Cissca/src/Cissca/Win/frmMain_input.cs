@@ -32,10 +32,11 @@ namespace Cissca.Win
             // (feet, then inches) otherwise. The branches below index it that way, so a list
             // shorter than expected throws ArgumentOutOfRangeException.
             List<float> lngValue = new List<float>();
+            SetInputPanelList(step);
             switch (step.Item.InputID)
             {
                 case "inpRoom":
-                    if (_cisscaData.Project.Option.UnitType == CisscaLogic.Option.Unit.MetricUnit)
+                    if (_cisscaData.Project.Option.UnitType == CisscaLogic.Option.Unit.SI)
                     {
                         // Metric values are shown with two decimals, for example 3.5 becomes
                         // "3.50".
@@ -228,8 +229,10 @@ namespace Cissca.Win
                         inpPattern_Woofer_Position_9.Selected = false;
                     }
                     // Once the chosen positions reach cPositionCount, every unselected button is
-                    // disabled so no further position can be added. Buttons are not re-enabled
-                    // here when the count is below the limit.
+                    // disabled so no further position can be added. All are enabled first, as on
+                    // the setting panel, so a limit from an earlier visit does not carry over.
+                    foreach (CisscaButton chk in inpPattern_Woofer_Position_Map.Controls)
+                        chk.CisscaEnabled = true;
                     if (count >= cPositionCount)
                     {
                         // The cast assumes every child of the position map is a CisscaButton; any
@@ -274,7 +277,7 @@ namespace Cissca.Win
                             //SurfacePatternValueChanged Function Will Be Execute
                             inpSetting_Surface_PositionList.SelectedIndex = PosIndex;
                         }
-                        if (_cisscaData.Project.Option.UnitType == CisscaLogic.Option.Unit.MetricUnit)
+                        if (_cisscaData.Project.Option.UnitType == CisscaLogic.Option.Unit.SI)
                         {
                             lngValue = (List<float>)_cisscaData.GetSettingValue(SettingItems.SurfaceSpacingX, _Resources);
                             inpSetting_Surface_X.Text = lngValue[0].ToString("F2");
@@ -498,7 +501,7 @@ namespace Cissca.Win
                     _ListUIChanged = true;
 
                     //Ceiling
-                    if (_cisscaData.Project.Speaker.CeilingImpedance == CisscaLogic.ImpedanceType.low)
+                    if (_cisscaData.Project.Speaker.CeilingImpedance == CisscaLogic.ImpedanceType.Lo)
                     {
                         inpFinish_PGM_Ceiling.Visible = false;
                         inpFinish_Tap_Ceiling.Visible = true;
@@ -509,13 +512,13 @@ namespace Cissca.Win
                         inpFinish_Tap_Ceiling.Visible = false;
                     }
                     //Surface
-                    if (_cisscaData.Project.Speaker.SurfaceImpedance == CisscaLogic.ImpedanceType.low)
+                    if (_cisscaData.Project.Speaker.SurfaceImpedance == CisscaLogic.ImpedanceType.Lo)
                     {
                         inpFinish_PGM_Surface.Visible = false;
-                        // In the easy method, a low-impedance surface group is hidden entirely,
-                        // including its title and tap controls. In the other method all of them
+                        // In the Auto method, a low-impedance surface group is hidden entirely,
+                        // including its title and tap controls. In the other methods all of them
                         // are shown.
-                        if (_cisscaData.Project.Method == CisscaLogic.Project.MethodType.EasyMethod)
+                        if (_cisscaData.Project.Method == CisscaLogic.Project.MethodType.Auto)
                         {
                             inpFinish_Surface_Title.Visible = false;
                             inpFinish_Surface.Visible = false;
@@ -546,10 +549,10 @@ namespace Cissca.Win
                         inpFinish_Tap_Surface_Title.Visible = true;
                     }
                     //Woofer
-                    if (_cisscaData.Project.Speaker.WooferImpedance == CisscaLogic.ImpedanceType.low)
+                    if (_cisscaData.Project.Speaker.WooferImpedance == CisscaLogic.ImpedanceType.Lo)
                     {
                         inpFinish_PGM_Woofer.Visible = false;
-                        if (_cisscaData.Project.Method == CisscaLogic.Project.MethodType.EasyMethod)
+                        if (_cisscaData.Project.Method == CisscaLogic.Project.MethodType.Auto)
                         {
                             inpFinish_Woofer_Title.Visible = false;
                             inpFinish_Woofer.Visible = false;
@@ -574,7 +577,7 @@ namespace Cissca.Win
                         inpFinish_Tap_Woofer_Title.Visible = true;
                     }
 
-                    if (_cisscaData.Project.Speaker.CeilingImpedance == CisscaLogic.ImpedanceType.low)
+                    if (_cisscaData.Project.Speaker.CeilingImpedance == CisscaLogic.ImpedanceType.Lo)
                     {
                         _ListUIChanged = false;
                         _cisscaData.SetCeilingTapList(inpFinish_Tap_Ceiling, _Resources);
@@ -606,7 +609,7 @@ namespace Cissca.Win
                             ProjectUpdateException(ex);
                         }
                     }
-                    if (_cisscaData.Project.Speaker.SurfaceImpedance == CisscaLogic.ImpedanceType.low)
+                    if (_cisscaData.Project.Speaker.SurfaceImpedance == CisscaLogic.ImpedanceType.Lo)
                     {
                         _ListUIChanged = false;
                         _cisscaData.SetSurfaceTapList(inpFinish_Tap_Surface, _Resources);
@@ -631,7 +634,7 @@ namespace Cissca.Win
                             ProjectUpdateException(ex);
                         }
                     }
-                    if (_cisscaData.Project.Speaker.WooferImpedance == CisscaLogic.ImpedanceType.low)
+                    if (_cisscaData.Project.Speaker.WooferImpedance == CisscaLogic.ImpedanceType.Lo)
                     {
                         _ListUIChanged = false;
                         _cisscaData.SetWooferTapList(inpFinish_Tap_Woofer, _Resources);

@@ -78,7 +78,7 @@ namespace Cissca.Win
 			_Options.Language = Options.LanguageType.English;
 			// Both language settings change before RefreshForm, because RefreshForm reads every
 			// string from _Resources.
-			_Resources.Language = Cissca.Resources.Resources.LanguageType.Engish;
+			_Resources.Language = Cissca.Resources.Resources.LanguageType.English;
 			RefreshForm();
 		}
 
