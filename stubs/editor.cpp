@@ -3,7 +3,7 @@
 // dllFolderPath is the param folder, dataFolderPath the folder holding catalog.json.
 // 51 writes a default project to dll_json.txt; every other id reads python_json.txt, redoes what
 // the id asks and writes dll_json.txt, always complete, also when it returns an error code.
-// Written from the callers in 003_CisscaLogic and /work/shared/gaps/logic.txt sections 3-5.
+// Written from the callers in 003_CisscaLogic (the JSON that Room, Speaker, CL_Speaker and CL_System read).
 #include "engine_common.h"
 #include <vector>
 
@@ -63,12 +63,12 @@ static json* layGroup(json& d, int g, int mid, Spots spots, int& rc)
     int tap = chooseTap(d, mid, inum(i0, "m_IDModel", -1), inum(i0, "m_IDTap", -1));
     json grp;
     grp["mSpG_mID"] = 100 * g; grp["mSpG_mIDSpModel"] = mid; grp["mSpG_m_bEnable"] = inum(g0, "mSpG_m_bEnable", 1);
-    Vec c{ 0, 0, 0 };
-    for (auto& s : spots) c = { c.x + s.first.x / spots.size(), c.y + s.first.y / spots.size(), c.z + s.first.z / spots.size() };
-    setV(grp, "mSpG_m_Pos_glb_f", c); setA(grp, "mSpG_m_Agl_glb_f", 0, 0);
+    Vec c{ 0, 0, 0 };  // the group sits at the centre of its speakers
+    for (auto& s : spots) c = { c.x + s.first.x, c.y + s.first.y, c.z + s.first.z };
+    double n = std::max<size_t>(1, spots.size()), H = roomOf(d).H;
+    setV(grp, "mSpG_m_Pos_glb_f", { c.x / n, c.y / n, c.z / n }); setA(grp, "mSpG_m_Agl_glb_f", 0, 0);
     grp["nSp_size"] = spots.size();
-    for (size_t i = 0; i < spots.size(); i++)
-        grp["nSp_" + S(i)] = makeItem(i, mid, tap, spots[i].first, spots[i].second, roomOf(d).H);
+    for (size_t i = 0; i < spots.size(); i++) grp["nSp_" + S(i)] = makeItem(i, mid, tap, spots[i].first, spots[i].second, H);
     for (int i = 0, n = inum(eq, GSIZE[g]); i < n; i++) eq.erase(GPREFIX[g] + S(i));
     bool none = g > 0 && spots.empty();
     eq[GSIZE[g]] = none ? 0 : 1;
@@ -150,13 +150,13 @@ static int laySurface(json& d)
     int mid = inum(eq, MODELKEY[1]), lay = inum(eq, "m_iLayoutTypeSurfS"), rc = OK;
     double dx = num(eq, "m_fSurfSDistance_x", 5), dy = num(eq, "m_fSurfSDistance_y", 5), h = num(eq, "m_fSurfSHeight", 3);
     double pan = num(eq, "m_fSurfSPan"), tilt = num(eq, "m_fSurfSTilt", 5);
-    if (dx < 0.5 || dy < 0.5 || h <= 0 || h > r.H || lay < 0 || lay > 3) {
+    if (dx < 0.5 || dy < 0.5 || lay < 0 || lay > 3) {
         rc = RANGE_OUT;
         eq["m_fSurfSDistance_x"] = dx = std::max(dx, 0.5);
         eq["m_fSurfSDistance_y"] = dy = std::max(dy, 0.5);
-        eq["m_fSurfSHeight"] = h = std::min(std::max(h, 0.1), r.H);
         if (lay < 0 || lay > 3) eq["m_iLayoutTypeSurfS"] = lay = 0;
     }
+    if (h <= 0 || h > r.H) eq["m_fSurfSHeight"] = h = std::min(std::max(h, 0.1), r.H);  // follows the room
     if (!findModel(d, mid)) lay = 0;
     std::vector<std::pair<Vec, double>> at;  // position, azimuth faced (0 = +x, 90 = +y)
     auto row = [&](double length, double step, auto put) {
@@ -309,23 +309,26 @@ static void refreshItems(json& d)
         if (m && !findTap(*m, inum(it, "m_IDTap"))) it["m_IDTap"] = chooseTap(d, inum(it, "m_IDModel"), -1, -1);
         Source s = sourceOf(d, g, it, freq);
         setA(it, "Agl_glb_f", deg(std::atan2(s.aim.y, s.aim.x)), deg(std::asin(s.aim.z)));
+        double across = std::hypot(s.aim.x, s.aim.y);  // u: level, at right angles to the aim
+        Vec u = across > 0.01 ? Vec{ s.aim.y / across, -s.aim.x / across, 0 } : Vec{ 1, 0, 0 };
         for (int t = 0, n = inum(it, "spTarget_size"); t < n; t++) {
             json& tg = it["spTarget_" + S(t)];
             Vec p = vget(tg, "mTargetPt_f"), v = minus(p, s.pos);
-            double dist = len(v), el = dist > 0 ? std::fabs(v.z) / dist : 1;
+            double dist = len(v), level = levelAt(s, p);
             tg["m_bInside"] = p.x >= 0 && p.x <= r.W && p.y >= 0 && p.y <= r.L && p.z >= 0 && p.z <= r.H ? 1 : 0;
             tg["m_fDistancefromSp"] = dist;
             tg["m_fTravelingTime"] = dist / c * 1000;  // ms
-            tg["m_fSPL"] = levelAt(s, p);
+            tg["m_fSPL"] = level;
             for (int k = 0, nc = inum(tg, "m_nCoverArea"); k < nc; k++) {
+                // The radius from the target along u where the level is m_IDdB below it.
                 json& ca = tg["coverArea_" + S(k)];
                 double drop = num(ca, "m_IDdB", 6), lo = 0, hi = 10 * std::max(dist, 0.1);
-                for (int i = 0; i < 40; i++) {  // radius on the plane across the aim where the level falls by drop
-                    double mid = (lo + hi) / 2, dd = std::max(dist, 0.1);
-                    double off = deg(std::atan2(mid, dd)) / s.halfAngle;
-                    (10 * std::log10(1 + mid * mid / (dd * dd)) + std::min(24.0, 6 * off * off) < drop ? lo : hi) = mid;
+                for (int i = 0; i < 40; i++) {
+                    double mid = (lo + hi) / 2;
+                    if (level - levelAt(s, { p.x + mid * u.x, p.y + mid * u.y, p.z }) < drop) lo = mid;
+                    else hi = mid;
                 }
-                ca["m_fRa"] = lo / std::max(el, 0.25);  // stretched along the aim on the listening plane
+                ca["m_fRa"] = lo / std::max(dist > 0 ? std::fabs(v.z) / dist : 1, 0.25);  // along the aim, on the floor plane
                 ca["m_fRb"] = lo;
             }
         }

@@ -3,7 +3,7 @@
 // 501: the SPL over the room at the listening height, from python_json.txt in the param folder
 // (dllFolderPath), at the frequency misc.IDTargetFreqSim. Writes dll_sim_json.txt and the map
 // as test_SPL2_0.bmp ... test_SPL2_7.bmp, the way Win32Platform.GetSPLImage puts them together.
-// Written from the callers in 003_CisscaLogic and /work/shared/gaps/logic.txt sections 3-5.
+// Written from the callers in 003_CisscaLogic (the JSON that Room, Speaker, CL_Speaker and CL_System read).
 #include "engine_common.h"
 #include <cstdint>
 #include <vector>
@@ -14,7 +14,7 @@ static const uint32_t RAMP[21] = { 0xA80000, 0xD00000, 0xF40100, 0xFF1900, 0xFF3
                                    0x8FFF00, 0x6BFF00, 0x45FF00, 0x11FF5B, 0x01FFA4, 0x00F4CF, 0x00FAF4 };
 static const uint32_t KEY = 0x0000D1;  // made transparent by GetSPLImage
 
-// A 24-bit BMP of the w x h block at (x0, y0) of px (row stride `stride`); all KEY when px is empty.
+// A 24-bit BMP of the w x h block at (x0, y0) of px (row stride `stride`).
 static void writeBmp(const std::string& path, int w, int h, const std::vector<uint32_t>& px, int x0, int y0, int stride)
 {
     int row = (w * 3 + 3) & ~3, size = 54 + row * h;
@@ -24,7 +24,7 @@ static void writeBmp(const std::string& path, int w, int h, const std::vector<ui
     b[26] = 1; b[28] = 24; put(34, row * h);
     for (int y = 0; y < h; y++)
         for (int x = 0; x < w; x++) {
-            uint32_t c = px.empty() ? KEY : px[(y0 + y) * stride + x0 + x];
+            uint32_t c = px[(y0 + y) * stride + x0 + x];
             unsigned char* p = &b[54 + (h - 1 - y) * row + x * 3];  // bottom-up rows, BGR
             p[0] = c & 255; p[1] = c >> 8 & 255; p[2] = c >> 16 & 255;
         }
@@ -60,23 +60,23 @@ extern "C" int SimuFunc(int simuId, const char* dllFolderPath, const char* dataF
         for (int y = 0; y < h; y++)
             for (int x = 0; x < w; x++) v[y * w + x] = spl((x + 0.5) * r.W / w, (y + 0.5) * r.L / h);
         double lo = *std::min_element(v.begin(), v.end()), hi = *std::max_element(v.begin(), v.end());
-        // The scale: 20 dB down from the top (the maximum rounded up), in six bands of 3 dB
-        // (band 0 the loudest, the last one open below).
-        double top = std::ceil(hi), edge[5] = { top - 3, top - 6, top - 9, top - 12, top - 15 }, share[6] = {};
+        // Colours 1 dB apart down from the top (the maximum rounded up); the table: six bands
+        // of 3 dB from the top, band 0 the loudest, the last one open below.
+        double top = std::ceil(hi), edge[5] = { top - 3, top - 6, top - 9, top - 12, top - 15 };
+        int count[6] = {};
         std::vector<uint32_t> px(w * h, KEY);
         for (size_t i = 0; i < v.size() && !src.empty(); i++) {
             int b = 0;
             while (b < 5 && v[i] < edge[b]) b++;
-            share[b] += 100.0 / v.size();
+            count[b]++;
             px[i] = RAMP[std::max(0, std::min(20, (int)(top - v[i])))];
         }
         // GetSPLImage puts files 6/7 top-left, 4/5 top-right, 0/1 bottom-left, 2/3 bottom-right,
-        // the odd file over the even one: the odd files are left all transparent.
+        // the odd file over the even one. Both get the quarter: Mono's MakeTransparent turns the
+        // key colour into opaque white, so an all-key overlay would blank the map there.
         const int quarter[4][3] = { { 0, 0, qh }, { 2, qw, qh }, { 4, qw, 0 }, { 6, 0, 0 } };
-        for (auto& q : quarter) {
-            writeBmp(param + "test_SPL2_" + S(q[0]) + ".bmp", qw, qh, px, q[1], q[2], w);
-            writeBmp(param + "test_SPL2_" + S(q[0] + 1) + ".bmp", qw, qh, {}, 0, 0, 0);
-        }
+        for (auto& q : quarter)
+            for (int f = q[0]; f <= q[0] + 1; f++) writeBmp(param + "test_SPL2_" + S(f) + ".bmp", qw, qh, px, q[1], q[2], w);
         double rp = spl(r.W / 2, r.L / 2);  // the reference point: the room centre
         json sd;
         sd["fDisplaySPL_Min"] = top - 20; sd["fDisplaySPL_Max"] = top;
@@ -85,7 +85,7 @@ extern "C" int SimuFunc(int simuId, const char* dllFolderPath, const char* dataF
         sd["nScaleSPL"] = 6;
         for (int b = 0; b < 6; b++)
             sd["SPL_Scale_" + S(b)] = { { "SPL_Min", b < 5 ? edge[b] : -999.0 }, { "SPL_Max", b ? edge[b - 1] : 999.0 },
-                                        { "SPL_prop", share[b] } };
+                                        { "SPL_prop", 100.0 * count[b] / v.size() } };
         writeText(param + "dll_sim_json.txt", json{ { "simData", sd } }.dump(1));
         return 0;
     } catch (...) {

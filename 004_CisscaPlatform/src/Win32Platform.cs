@@ -131,11 +131,9 @@ namespace CisscaPlatform
 			CLImage result = null;
 			try
 			{
-				// The stream is closed after Image.FromStream returns, while GDI+ may still read
-				// from it later.
-				FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
-				Image image = Image.FromStream(fs);
-				fs.Close();
+				// GDI+ may read from the stream as long as the image lives, so the image keeps a
+				// stream of its own and the file is not held open.
+				Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
 				result = new CLImage(image);
 			}
 			catch (FileNotFoundException)
@@ -156,8 +154,9 @@ namespace CisscaPlatform
 			for (int i = 0; i < 8; i++)
 			{
 				string path = Path.Combine(paramFolder, string.Format("test_SPL2_{0}.bmp", i));
-				// A missing file throws here, unlike LoadBitmap, which returns null.
-				Bitmap image = new Bitmap(path);
+				// A missing file throws here, unlike LoadBitmap, which returns null. The file is
+				// read through File, so the engine can write it again at the next simulation.
+				Bitmap image = new Bitmap(new MemoryStream(File.ReadAllBytes(path)));
 				// The canvas is sized from the first bitmap only; all eight are assumed to have
 				// its width and height.
 				if (imageAll == null)
@@ -177,7 +176,9 @@ namespace CisscaPlatform
 				int x = (indexMap[i] % 4) / 2 * image.Width;
 				int y = indexMap[i] / 4 * image.Height;
 				gr.DrawImage(image, new Point(x, y));
+				image.Dispose();
 			}
+			gr.Dispose();
 			return new CLImage(imageAll as Image);
 		}
 

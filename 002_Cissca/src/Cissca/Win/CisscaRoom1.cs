@@ -127,13 +127,13 @@ namespace Cissca.Win
 			{
 				FitSquareSize();
 				RoomPaint(pe.Graphics);
+				if (_BackImageChanged && _BackImage != null && _ImageVisible)
+				{
+					_BackImageChanged = false;
+					BackImagePainted?.Invoke(this, EventArgs.Empty);
+				}
 			}
 			base.OnPaint(pe);
-			if (_BackImageChanged && _BackImage != null && _ImageVisible)
-			{
-				_BackImageChanged = false;
-				BackImagePainted?.Invoke(this, EventArgs.Empty);
-			}
 		}
 
 		/// <summary>

@@ -30,7 +30,8 @@ namespace Cissca.Win
 
         /// <summary>
         /// The type buttons share the "SP" group, so selecting one clears the others; clicking the
-        /// selected one again leaves no type chosen, and Move/Delete are then cleared as well.
+        /// selected one again leaves no type chosen. The views pick speakers of the chosen type,
+        /// and Move/Delete wait for a pick.
         /// </summary>
         private void SetToolSpeaker(CisscaButton button, ToolSpeakers speaker)
         {
@@ -39,13 +40,24 @@ namespace Cissca.Win
 
             resSpeaker_2_Setting1.ToolSpeaker = tool;
             resSpeaker_2_Setting2.ToolSpeaker = tool;
+            SetToolEditing();
 
-            resSpeaker_2_Tool_Move.CisscaEnabled = (tool != ToolSpeakers.None);
-            resSpeaker_2_Tool_Delete.CisscaEnabled = (tool != ToolSpeakers.None);
             if (tool == ToolSpeakers.None)
             {
+                resSpeaker_2_Tool_Move.CisscaEnabled = false;
+                resSpeaker_2_Tool_Delete.CisscaEnabled = false;
                 SelectToolAction(ToolAction.None);
             }
+        }
+
+        /// <summary>
+        /// The views accept picks while a type is chosen. SettingUndoEnabled switches the editing
+        /// with the undo buttons, so this runs again after it.
+        /// </summary>
+        private void SetToolEditing()
+        {
+            resSpeaker_2_Setting1.ToolEditing = (resSpeaker_2_Setting1.ToolSpeaker != ToolSpeakers.None);
+            resSpeaker_2_Setting2.ToolEditing = (resSpeaker_2_Setting2.ToolSpeaker != ToolSpeakers.None);
         }
 
         ///<summary>
@@ -62,8 +74,7 @@ namespace Cissca.Win
         }
 
         /// <summary>
-        /// Move and Delete act like a pair of radio buttons that may both be off. The views edit
-        /// only while a type and an action are chosen.
+        /// Move and Delete act like a pair of radio buttons that may both be off.
         /// </summary>
         private void SelectToolAction(ToolAction action)
         {
@@ -72,22 +83,24 @@ namespace Cissca.Win
 
             resSpeaker_2_Setting1.ToolAction = action;
             resSpeaker_2_Setting2.ToolAction = action;
-            resSpeaker_2_Setting1.ToolEditing = (action != ToolAction.None);
-            resSpeaker_2_Setting2.ToolEditing = (action != ToolAction.None);
         }
 
         private void resSpeaker_2_Setting1_Load(object sender, EventArgs e)
         {
         }
 
+        ///<summary>
+        ///スピーカーを選んだら移動・削除を使える
+        ///</summary>
         private void resSpeaker_2_Setting1_SpeakerChanged(object sender, EventArgs e)
         {
-            resSpeaker_2_Setting2.PaintUpdate();
+            resSpeaker_2_Tool_Move.CisscaEnabled = true;
+            resSpeaker_2_Tool_Delete.CisscaEnabled = true;
         }
 
         private void resSpeaker_2_Setting2_SpeakerChanged(object sender, EventArgs e)
         {
-            resSpeaker_2_Setting1.PaintUpdate();
+            resSpeaker_2_Setting1_SpeakerChanged(sender, e);
         }
 
         ///<summary>
@@ -174,6 +187,7 @@ namespace Cissca.Win
         private void UpdateSpeakers()
         {
             SettingUndoEnabled(_Undo.CanUndo());
+            SetToolEditing();
             try
             {
                 _cisscaData.ProjectUpdate();
@@ -198,8 +212,7 @@ namespace Cissca.Win
 
         private void resSpeaker_2_ImageTools_Delete_Click(object sender, EventArgs e)
         {
-            DeleteRoomImage();
-            resSpeaker_2_Setting1.PaintUpdate();
+            resRoom_ImageTools_Delete_Click(sender, e);
         }
 
         private void resSpeaker_2_Setting1_SquareSizeChanged(object sender, EventArgs e)
@@ -294,9 +307,7 @@ namespace Cissca.Win
         private void inpConfirm_Back_Click(object sender, EventArgs e)
         {
             _Steps.PriorStep();
-            ShowInput(_Steps.CurrentStep);
-            ShowResultPanel(_Steps.CurrentStep);
-            SetItemPanelValue(_Steps.CurrentStep);
+            ShowStepPanels();
         }
 
         ///<summary>
@@ -305,9 +316,7 @@ namespace Cissca.Win
         private void inpConfirm_Result_Click(object sender, EventArgs e)
         {
             _Steps.NextStep();
-            ShowInput(_Steps.CurrentStep);
-            ShowResultPanel(_Steps.CurrentStep);
-            SetItemPanelValue(_Steps.CurrentStep);
+            ShowStepPanels();
         }
 
         #endregion
@@ -317,9 +326,7 @@ namespace Cissca.Win
         private void inpFinish_Back_Click(object sender, EventArgs e)
         {
             _Steps.PriorStep();
-            ShowInput(_Steps.CurrentStep);
-            ShowResultPanel(_Steps.CurrentStep);
-            SetItemPanelValue(_Steps.CurrentStep);
+            ShowStepPanels();
         }
 
         ///<summary>

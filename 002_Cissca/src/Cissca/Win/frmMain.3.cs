@@ -102,6 +102,10 @@ namespace Cissca.Win
             btnNew.Location = new Point((cFormWidth - Program.PanelWidthMargin)/ 2 - 255, 400);
             btnLoad.Location = new Point((cFormWidth - Program.PanelWidthMargin)/ 2 - cMenuSmallWidth, 400);
             btnOptions.Location = new Point((cFormWidth - Program.PanelWidthMargin)/ 2 + 105, 400);
+            // 150 px wide, the three buttons are centred (337 to 847 around 592) with 30 px gaps.
+            btnNew.Size = new Size(150, 40);
+            btnLoad.Size = new Size(150, 40);
+            btnOptions.Size = new Size(150, 40);
 
             lblCopyright.Location = new Point(0, 620);
             lblCopyright.Size = new Size(pnlStart.Width, cMenuHeight);

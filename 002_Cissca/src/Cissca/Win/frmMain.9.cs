@@ -45,15 +45,12 @@ namespace Cissca.Win
             }
         }
 
-        ///<summary>
-        ///終了時。オプションは Options のファイナライザが保存するので、参照を外して回収させる
-        ///</summary>
+        /// <summary>
+        /// Nothing to do: the options are saved by the Options finalizer when the program ends,
+        /// which Mono runs at exit as well.
+        /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Mono runs no finalizer of a live object when a Windows Forms program ends.
-            _Options = null;
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
         }
 
         private void txtProjectName_Main_TextChanged(object sender, EventArgs e)
@@ -490,6 +487,9 @@ namespace Cissca.Win
             item.PanelEnableBackColor = CisscaEnv.ItemBackColor;
             item.PanelEnableForeColor = CisscaEnv.ItemForeColor;
             item.TagEnableBackColor = CisscaEnv.ItemTagColor;
+            item.PanelDisableBackColor = Color.Silver;
+            item.PanelDisableForeColor = Color.Black;
+            item.TagDisableBackColor = Color.Gray;
             item.SelectedPanelEnableBackColor = CisscaEnv.InputItemBackColor;
             item.SelectedPanelEnableForeColor = CisscaEnv.InputItemForeColor;
             item.SelectedTagEnableBackColor = CisscaEnv.InputItemTagBackColor;
@@ -625,7 +625,7 @@ namespace Cissca.Win
             //スタート画面
             btnNew.Text = _Resources.GetString("NEW");
             btnLoad.Text = _Resources.GetString("OPEN");
-            btnOptions.Text = _Resources.GetString("OPTIONS");
+            btnOptions.Text = _Resources.GetString("MENU_OPTIONS");
 
             //初期設定画面
             lblProjectName_Init.Text = _Resources.GetString("PROJECT_NAME") + "：";
@@ -646,7 +646,7 @@ namespace Cissca.Win
             mnuSave.Text = _Resources.GetString("SAVE");
             mnuSaveAs.Text = _Resources.GetString("SAVEAS");
             mnuExport.Text = _Resources.GetString("EXPORT_CSV");
-            mnuOptions.Text = _Resources.GetString("OPTIONS");
+            mnuOptions.Text = _Resources.GetString("MENU_OPTIONS");
             mnuHelp.Text = _Resources.GetString("HELP");
             mnuQuit.Text = _Resources.GetString("QUIT");
 
