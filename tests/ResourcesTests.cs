@@ -1,4 +1,7 @@
+using System.Configuration;
 using System.Drawing;
+using System.IO;
+using Cissca.Win;
 using Xunit;
 using Res = Cissca.Resources.Resources;
 
@@ -6,6 +9,33 @@ namespace Cissca.Tests
 {
     public class ResourcesTests
     {
+        [Fact]
+        public void OptionsSaveThroughSettingsAndReadBack()
+        {
+            var settings = (ApplicationSettingsBase)typeof(Options).Assembly.GetType("Cissca.Win.Properties.Settings").GetProperty("Default").GetValue(null);
+            string folder = Path.GetTempPath();
+            try
+            {
+                var options = new Options { Language = Options.LanguageType.Japanese, Unit = Options.UnitType.FeetInches, SPL = Options.SPLType.Off, AuthorName = "Sato", PreviousPath = folder };
+                // the program saves in the finalizer; run it now, once
+                TestSupport.Call(options, "Finalize");
+                System.GC.SuppressFinalize(options);
+                settings.Reload();
+
+                var read = new Options();
+                System.GC.SuppressFinalize(read);
+                Assert.Equal(Options.LanguageType.Japanese, read.Language);
+                Assert.Equal(Options.UnitType.FeetInches, read.Unit);
+                Assert.Equal(Options.SPLType.Off, read.SPL);
+                Assert.Equal("Sato", read.AuthorName);
+                Assert.Equal(folder, read.PreviousPath);
+            }
+            finally
+            {
+                settings.Reset();
+            }
+        }
+
         [Theory]
         [InlineData(Res.LanguageType.Japanese, "閉じる")]
         [InlineData(Res.LanguageType.English, "Close")]

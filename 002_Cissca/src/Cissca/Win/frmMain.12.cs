@@ -243,11 +243,12 @@ namespace Cissca.Win
         }
 
         ///<summary>
-        ///再計算でスピーカー配置が変わったか。保存が無い時は変わったとする
+        ///再計算でスピーカー配置が変わったか。保存もUndoの履歴も無い時は変わったとする
         ///</summary>
         private bool IsDiffSpeakerGroups(Project proj)
         {
-            if (_saveCielingGroups == null)
+            // With no history yet, the current layout becomes the base of the undo history.
+            if (_saveCielingGroups == null || _Undo.Count == 0)
                 return true;
 
             UndoDetail ud = new UndoDetail(proj.Speaker.CeilingSpeaker.Groups, proj.Speaker.SurfaceSpeaker.Groups, proj.Speaker.Subwoofer.Groups);
