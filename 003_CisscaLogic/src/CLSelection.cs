@@ -242,7 +242,7 @@ namespace CisscaLogic
         {
             {48.0f,  new OutputNamesInfo(48.0f, new string[]{"MA2030A", "PA2030A"})},
             {96.0f,  new OutputNamesInfo(96.0f, new string[]{"MA2030A", "PA2030A", "MA2120", "PA2120"}) },
-            {386.0f, new OutputNamesInfo(384.0f, new string[]{"MA2120", "PA2120", "XMV4140"}) },
+            {384.0f, new OutputNamesInfo(384.0f, new string[]{"MA2120", "PA2120", "XMV4140"}) },
             {800.0f, new OutputNamesInfo(800.0f, new string[]{"XMV4140", "XMV4280", "XMV8140"}) },
             {int.MaxValue, new OutputNamesInfo(int.MaxValue, new string[]{"XMV4280", "XMV8140", "XMV8280"})}
         };
@@ -568,7 +568,7 @@ namespace CisscaLogic
         /// <summary>
         /// Takes the first entry whose key is at least watt and stops there, so the table entries
         /// are listed in ascending key order. Example: 100 W skips 48 and 96 and returns the list
-        /// under 386. Anything above 800 falls to the int.MaxValue entry.
+        /// under 384. Anything above 800 falls to the int.MaxValue entry.
         /// </summary>
         static public List<string> ExtractAmplifiers(float watt)
         {

@@ -60,8 +60,8 @@ namespace CisscaLogic
         var model = disabled ? CeilingSpeakerListInitialValue : value;
         var equip = common.Json["equipment"];
         var size = (int)equip["distSps_size"];
-        // Every group and every speaker's tap id gets the same model, so all ceiling groups stay
-        // on one model.
+        // Every group and every speaker gets the same model, so all ceiling groups stay on one
+        // model.
         for (var i = 0; i < size; i++)
         {
           var one = equip["distSps_" + i];
@@ -69,7 +69,7 @@ namespace CisscaLogic
           var group = (int)one["nSp_size"];
           for (var j = 0; j < group; j++)
           {
-            one["nSp_" + j]["m_IDTap"] = model;
+            one["nSp_" + j]["m_IDModel"] = model;
           }
         }
         equip["m_IDSpModel_CeilS"] = model;

@@ -6,8 +6,8 @@ namespace CisscaLogic
     {
         /// <summary>
         /// Each row ends with "\n". A null cell stays empty, and only cells that contain a comma
-        /// are quoted. Text is saved as Shift-JIS so that Japanese labels open correctly in
-        /// spreadsheet tools expecting that encoding.
+        /// or a double quote are quoted, with the quotes doubled. Text is saved as Shift-JIS so
+        /// that Japanese labels open correctly in spreadsheet tools expecting that encoding.
         /// </summary>
         public static void SaveCsv(string csvPath, Project project)
         {
@@ -25,8 +25,8 @@ namespace CisscaLogic
                     var cell = fields[f];
                     if (cell != null)
                     {
-                        cell = cell.Replace("\\", "\\");
-                        if (cell.IndexOf(",") >= 0)
+                        cell = cell.Replace("\"", "\"\"");
+                        if (cell.IndexOf(",") >= 0 || cell.IndexOf("\"") >= 0)
                         {
                             cell = "\"" + cell + "\"";
                         }

@@ -485,7 +485,7 @@ namespace CisscaLogic
             {
                 int[] speakerCounts = CountSpeaker();
 
-                if (speakerCounts[0] > 0)
+                if ((speakerCounts[0] > 0) && (Speaker.CeilingSpeaker.CurrentModel != null))
                 {
                     speakerTotal +=
                         Speaker.CeilingSpeaker.CurrentModel.AllTaps[Finish.CeilingSpeaker.TapId].PowerRatingProgram * speakerCounts[0];
@@ -616,6 +616,8 @@ namespace CisscaLogic
                 int i = 0;
 
                 i = (int)(Math.Round((value - f) * 100f * 0.12));
+                // 12 inches carry into the feet: 3.97 gives 4' 0".
+                if (i == 12) { f++; i = 0; }
                 s = f.ToString() + "' " + i.ToString() + "\"";
             }
             return s;

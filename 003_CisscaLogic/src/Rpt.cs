@@ -172,7 +172,7 @@ namespace CisscaLogic {
         /// <summary>
         /// Metric values keep the given format with " m". Otherwise the value is read as decimal
         /// feet, and the fraction times 12 is rounded to whole inches. Example: 10.5 becomes 10'
-        /// 6", and 3.99 becomes 3' 12".
+        /// 6", and 3.99 becomes 4' 0".
         /// </summary>
         public static string GetUnitFormat(float value, Option.Unit unit, string formatString) {
             string result = null;
@@ -182,6 +182,7 @@ namespace CisscaLogic {
                 int feet = (int) value;
                 int inch = 0;
                 inch = (int)Math.Round(( ( ( value - feet ) * 100 ) * 0.12 ));
+                if (inch == 12) { feet++; inch = 0; }
                 result = feet.ToString() + "' " + inch.ToString() + "\"";
             }
             return result;

@@ -91,7 +91,9 @@ namespace Cissca.Win
             {
                 cmbSurfaceId.Items.Add(v.ModelName);
             }
-            cmbSurfaceId.SelectedIndex = _cisscaData.Project.Speaker.SurfaceSpeaker.IndexOfCurrentModel();
+            // A new project has no surface speaker or subwoofer (-1); the bench takes the first model, since
+            // their layouts below need one.
+            cmbSurfaceId.SelectedIndex = Math.Max(0, _cisscaData.Project.Speaker.SurfaceSpeaker.IndexOfCurrentModel());
             cmbSurfacePattern.Items.Clear();
             foreach(var v in _cisscaData.Project.Speaker.SurfaceSpeaker.LayoutTexts)
             {
@@ -113,7 +115,7 @@ namespace Cissca.Win
             {
                 cmbSubwooferId.Items.Add(v.ModelName);
             }
-            cmbSubwooferId.SelectedIndex = _cisscaData.Project.Speaker.Subwoofer.IndexOfCurrentModel();
+            cmbSubwooferId.SelectedIndex = Math.Max(0, _cisscaData.Project.Speaker.Subwoofer.IndexOfCurrentModel());
             txtSubwooferPattern.Text = _cisscaData.Project.Speaker.Subwoofer.LayoutTypeH.ToString();
             cmbSubwooferHeight.Items.Clear();
             foreach (var v in _cisscaData.Project.Speaker.Subwoofer.LayoutTexts)

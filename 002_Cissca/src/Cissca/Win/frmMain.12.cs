@@ -87,6 +87,7 @@ namespace Cissca.Win
 
         private void resSpeaker_2_Setting1_Load(object sender, EventArgs e)
         {
+            // The view gets its project and resources from SetResultPanelConst.
         }
 
         ///<summary>
@@ -109,7 +110,7 @@ namespace Cissca.Win
         private void resSpeaker_2_Setting1_SpeakerOperationComplete(object sender, EventArgs e)
         {
             Project proj = _cisscaData.Project;
-            _Undo.Add(new UndoDetail(proj.Speaker.CeilingSpeaker.Groups, proj.Speaker.SurfaceSpeaker.Groups, proj.Speaker.Subwoofer.Groups));
+            _Undo.Add(GetUndoDetail(proj));
             // The undo history tells which type the edit changed; an edit that changed nothing
             // marks no type.
             SetManualValue(_Undo.GetUndoSpeakerInfo().SpeakerType, true);
@@ -232,11 +233,19 @@ namespace Cissca.Win
         #region Undo用
 
         ///<summary>
+        ///スピーカー配置の写し
+        ///</summary>
+        private static UndoDetail GetUndoDetail(Project proj)
+        {
+            return new UndoDetail(proj.Speaker.CeilingSpeaker.Groups, proj.Speaker.SurfaceSpeaker.Groups, proj.Speaker.Subwoofer.Groups);
+        }
+
+        ///<summary>
         ///再計算前のスピーカー配置を保存する
         ///</summary>
         private void CopySpeakerGroups(Project proj)
         {
-            UndoDetail ud = new UndoDetail(proj.Speaker.CeilingSpeaker.Groups, proj.Speaker.SurfaceSpeaker.Groups, proj.Speaker.Subwoofer.Groups);
+            UndoDetail ud = GetUndoDetail(proj);
             _saveCielingGroups = ud.CeilingData;
             _saveSurfaceGroups = ud.SurfaceData;
             _saveWooferGroups = ud.SubwooferData;
@@ -251,7 +260,7 @@ namespace Cissca.Win
             if (_saveCielingGroups == null || _Undo.Count == 0)
                 return true;
 
-            UndoDetail ud = new UndoDetail(proj.Speaker.CeilingSpeaker.Groups, proj.Speaker.SurfaceSpeaker.Groups, proj.Speaker.Subwoofer.Groups);
+            UndoDetail ud = GetUndoDetail(proj);
             return _Undo.IsDiffCeilingSpeaker((List<UndoSaveGroup>)_saveCielingGroups, ud.CeilingData)
                 || _Undo.IsDiffSurfaceSpeaker((List<UndoSaveGroup>)_saveSurfaceGroups, ud.SurfaceData)
                 || _Undo.IsDiffSubwooferSpeaker((List<UndoSaveGroup>)_saveWooferGroups, ud.SubwooferData);
@@ -265,7 +274,7 @@ namespace Cissca.Win
             if (IsManual(ToolSpeakers.Ceiling) == false || _saveCielingGroups == null)
                 return false;
 
-            UndoDetail ud = new UndoDetail(proj.Speaker.CeilingSpeaker.Groups, proj.Speaker.SurfaceSpeaker.Groups, proj.Speaker.Subwoofer.Groups);
+            UndoDetail ud = GetUndoDetail(proj);
             return _Undo.IsDiffCeilingSpeaker((List<UndoSaveGroup>)_saveCielingGroups, ud.CeilingData);
         }
 
@@ -274,7 +283,7 @@ namespace Cissca.Win
             if (IsManual(ToolSpeakers.Surface) == false || _saveSurfaceGroups == null)
                 return false;
 
-            UndoDetail ud = new UndoDetail(proj.Speaker.CeilingSpeaker.Groups, proj.Speaker.SurfaceSpeaker.Groups, proj.Speaker.Subwoofer.Groups);
+            UndoDetail ud = GetUndoDetail(proj);
             return _Undo.IsDiffSurfaceSpeaker((List<UndoSaveGroup>)_saveSurfaceGroups, ud.SurfaceData);
         }
 
@@ -283,7 +292,7 @@ namespace Cissca.Win
             if (IsManual(ToolSpeakers.Subwoofer) == false || _saveWooferGroups == null)
                 return false;
 
-            UndoDetail ud = new UndoDetail(proj.Speaker.CeilingSpeaker.Groups, proj.Speaker.SurfaceSpeaker.Groups, proj.Speaker.Subwoofer.Groups);
+            UndoDetail ud = GetUndoDetail(proj);
             return _Undo.IsDiffSubwooferSpeaker((List<UndoSaveGroup>)_saveWooferGroups, ud.SubwooferData);
         }
 

@@ -90,7 +90,9 @@ namespace Cissca.Win
             picCorporateLogo.Location = new Point(cTitleLineHight, 15);
 
             pnlApplication.Location = new Point(0, 280);
-            pnlApplication.Size = new Size(pnlStart.Width, cMenuHeight);
+            // Tall enough for the 24 pt product name (Mono draws no line that does not fit); it
+            // ends at 330, where lblDescription starts.
+            pnlApplication.Size = new Size(pnlStart.Width, 50);
             // The first column of the application row takes 46 percent of the width.
             pnlApplication.ColumnStyles[0] = new ColumnStyle(System.Windows.Forms.SizeType.Percent, 46);
 

@@ -358,6 +358,7 @@ namespace Cissca.Win
         ///</summary>
         private void CreateCisscaData()
         {
+            _Undo = new CisscaUndo();
             _cisscaData = new CisscaData();
             _cisscaData.Project.OnUpdateResult = new OnUpdateResultDelegate(onUpdateDone);
             _cisscaData.Project.OnSimulationResult = new OnSimulationResultDelegate(onSimulationDone);

@@ -1,0 +1,237 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Cissca.Win;
+using CisscaLogic;
+using Xunit;
+using Res = Cissca.Resources.Resources;
+
+namespace Cissca.Tests
+{
+    /// <summary>frmMain part 1: the screens, the menu, the project files, the options and the steps.</summary>
+    public class MainFormTests
+    {
+        static frmMain NewForm()
+        {
+            var form = new frmMain();
+            form.Show();
+            return form;
+        }
+
+        static T Get<T>(frmMain form, string name)
+        {
+            return TestSupport.Get<T>(form, name);
+        }
+
+        static Project ProjectOf(frmMain form)
+        {
+            return Get<CisscaData>(form, "_cisscaData").Project;
+        }
+
+        static clsSteps Steps(frmMain form)
+        {
+            return Get<clsSteps>(form, "_Steps");
+        }
+
+        /// <summary>NEW, the method's radio button, then Decision.</summary>
+        static frmMain NewProject(string method)
+        {
+            frmMain form = NewForm();
+            TestSupport.Click(form, "btnNew_Click", "btnNew");
+            Get<RadioButton>(form, method).Checked = true;
+            TestSupport.Click(form, "btnDecision_Init_Click", "btnDecision_Init");
+            return form;
+        }
+
+        /// <summary>Runs show, which opens a modal dialog; answer gets the dialog, which then closes.</summary>
+        static void AnswerDialog(Action show, Action<Form> answer)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    answer(dialog);
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            show();
+        }
+
+        [Fact]
+        public void StartScreenShowsInTheChosenLanguage()
+        {
+            frmMain form = NewForm();
+            Assert.Equal(new[] { true, false, false }, new[] { Get<Panel>(form, "pnlStart").Visible, Get<Panel>(form, "pnlInit").Visible, Get<Panel>(form, "pnlMain").Visible });
+
+            Get<Res>(form, "_Resources").Language = Res.LanguageType.Japanese;
+            TestSupport.Call(form, "RefreshForm");
+            Assert.Equal("新規", Get<CisscaButton>(form, "btnNew").Text);
+        }
+
+        [Fact]
+        public void NewShowsTheInitScreenWithTheMethodsDescription()
+        {
+            frmMain form = NewForm();
+            TestSupport.Click(form, "btnNew_Click", "btnNew");
+            Assert.True(Get<Panel>(form, "pnlInit").Visible);
+
+            Get<RadioButton>(form, "rdoAdvanced").Checked = true;
+            Assert.Equal(Get<Res>(form, "_Resources").GetString("METHOD_DESCRIPTION_ADVANCED"), Get<Label>(form, "lblDecisionValue_Init").Text);
+            Get<TextBox>(form, "txtMemo_Init").Text = "memo";
+            TestSupport.Click(form, "btnClear_Init_Click", "btnClear_Init");
+            Assert.Equal("", Get<TextBox>(form, "txtMemo_Init").Text);
+            Assert.True(Get<RadioButton>(form, "rdoAuto").Checked);
+
+            TestSupport.Click(form, "btnGotoHome_Click", "btnGotoHome");
+            Assert.True(Get<Panel>(form, "pnlStart").Visible);
+        }
+
+        [Fact]
+        public void DecisionMakesTheProjectAndShowsItsFirstStep()
+        {
+            frmMain form = NewForm();
+            Get<Options>(form, "_Options").AuthorName = "Ann";
+            TestSupport.Click(form, "btnNew_Click", "btnNew");
+            Get<TextBox>(form, "txtProjectName_Init").Text = "Hall";
+            Get<RadioButton>(form, "rdoBasic").Checked = true;
+            TestSupport.Click(form, "btnDecision_Init_Click", "btnDecision_Init");
+
+            Project project = ProjectOf(form);
+            Assert.Equal(new[] { "Hall", "Ann" }, new[] { project.Name, project.Author });
+            Assert.Equal(Project.MethodType.Basic, project.Method);
+            Assert.Equal("onUpdateDone", project.OnUpdateResult.Method.Name);
+            Assert.Equal(Project.MethodType.Basic, Steps(form).SettingMethod);
+            Assert.Equal("ROOM", Steps(form).CurrentStep.Item.ID);
+            Assert.True(Get<Panel>(form, "pnlMain").Visible && Get<CisscaButton>(form, "inpRoom").Visible && Get<CisscaButton>(form, "resRoom").Visible);
+        }
+
+        [Fact]
+        public void SavedProjectOpensAtItsStepWithItsPicture()
+        {
+            frmMain form = NewProject("rdoAdvanced");
+            TestSupport.Click(form, "inpRoom_Next_Click", "inpRoom_Next");
+            ProjectOf(form).IsCeilingManual = true;
+            var room = Get<CisscaRoom1>(form, "resRoom_Room1");
+            room.BackImage = new Bitmap(40, 20);
+            room.BackImageLocation = new PointF(1f, 2f);
+            room.BackImageScale = 0.5f;
+            string path = Path.Combine(Path.GetTempPath(), "cissca_main.CISSCA");
+            Cis.FileName = path;
+            TestSupport.Click(form, "mnuSave_Click", "mnuSave");
+            Assert.True(File.Exists(Path.ChangeExtension(path, ".png")));
+
+            frmMain other = NewForm();
+            TestSupport.Call(other, "LoadProject", path);
+            Assert.Equal("SPEAKER2", Steps(other).CurrentStep.Item.ID);
+            Assert.True(Get<CisscaButton>(other, "inpSpeaker2").Visible && ProjectOf(other).IsCeilingManual);
+            room = Get<CisscaRoom1>(other, "resRoom_Room1");
+            Assert.Equal(new SizeF(40, 20), room.BackImage.Size);
+            Assert.Equal(new PointF(1f, 2f), room.BackImageLocation);
+            Assert.Equal(0.5f, room.BackImageScale, 3);
+        }
+
+        [Fact]
+        public void ProjectOfANewerVersionIsRefusedInTheChosenLanguage()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "cissca_newer.CISSCA");
+            File.WriteAllText(path, "<CisObject><Version>9.9</Version></CisObject>");
+            frmMain form = NewForm();
+            Get<Options>(form, "_Options").Language = Options.LanguageType.Japanese;
+
+            string shown = null;
+            AnswerDialog(() => TestSupport.Call(form, "LoadProject", path), box => shown = TestSupport.Get<string>(box, "msgbox_text"));
+            Assert.Equal(new VersionException().MessageJa, shown);
+            Assert.True(Get<Panel>(form, "pnlStart").Visible);
+            Assert.Null(Steps(form));
+        }
+
+        [Fact]
+        public void OptionsTakeTheLanguageAndTheUnit()
+        {
+            frmMain form = NewProject("rdoAuto");
+            AnswerDialog(() => TestSupport.Click(form, "mnuOptions_Click", "mnuOptions"), options =>
+            {
+                TestSupport.Click(options, "btnJapanese_Click", "btnJapanese");
+                TestSupport.Click(options, "btnFeet_Click", "btnFeet");
+            });
+            Assert.Equal("新規", Get<CisscaButton>(form, "mnuNew").Text);
+            Assert.Equal(Option.Unit.YP, ProjectOf(form).Option.UnitType);
+
+            // The Options finalizer saves them for the next forms.
+            Options options = Get<Options>(form, "_Options");
+            options.Language = Options.LanguageType.English;
+            options.Unit = Options.UnitType.Meters;
+        }
+
+        [Fact]
+        public void HelpShowsTheHelpText()
+        {
+            frmMain form = NewForm();
+            string shown = null;
+            AnswerDialog(() => TestSupport.Click(form, "mnuHelp_Click", "mnuHelp"), box => shown = TestSupport.Get<string>(box, "msgbox_text"));
+            Assert.Equal(Get<Res>(form, "_Resources").GetString("HELP_TEXT"), shown);
+        }
+
+        [Fact]
+        public void QuitClosesTheForm()
+        {
+            frmMain form = NewForm();
+            TestSupport.Click(form, "mnuQuit_Click", "mnuQuit");
+            // Mono posts a quit message on closing, which would end the next test's modal loop.
+            System.Windows.Forms.Application.DoEvents();
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void NameBoxNamesTheProject()
+        {
+            frmMain form = NewProject("rdoAuto");
+            Get<TextBox>(form, "txtProjectName_Main").Text = "Lobby";
+            Assert.Equal("Lobby", ProjectOf(form).Name);
+        }
+
+        [Fact]
+        public void MethodButtonChangesTheMethodAndItsSteps()
+        {
+            frmMain form = NewProject("rdoAuto");
+            TestSupport.Click(form, "btnAdvanced_Main_Click", "btnAdvanced_Main");
+            Assert.Equal(Project.MethodType.Advance, ProjectOf(form).Method);
+            Assert.Equal(6, Steps(form).Items.Count);
+            Assert.True(Get<CisscaButton>(form, "btnAdvanced_Main").Visible && Get<CisscaButton>(form, "inpRoom").Visible);
+            Assert.False(Get<CisscaButton>(form, "btnAuto_Main").Visible);
+        }
+
+        [Fact]
+        public void TilesGoBackOnlyToEnteredSteps()
+        {
+            frmMain form = NewProject("rdoAuto");
+            TestSupport.Click(form, "inpRoom_Next_Click", "inpRoom_Next");
+            TestSupport.Click(form, "Item_Click", "itmApplication");
+            Assert.Equal("SPEAKER", Steps(form).CurrentStep.Item.ID);
+
+            TestSupport.Click(form, "Item_Click", "itmRoom");
+            Assert.Equal("ROOM", Steps(form).CurrentStep.Item.ID);
+            Assert.True(Get<CisscaItemPanel>(form, "itmRoom").Selected && Get<CisscaButton>(form, "inpRoom").Visible);
+            Assert.True(Get<CisscaItemPanel>(form, "itmSpeaker").CisscaEnabled && !Get<CisscaItemPanel>(form, "itmApplication").CisscaEnabled);
+
+            var advanced = new clsSteps(Project.MethodType.Advance);
+            Assert.Equal("SETTING", advanced.Items[advanced.SettingSetpPoint].Item.ID);
+        }
+
+        [Fact]
+        public void PanelsFollowTheirArea()
+        {
+            frmMain form = NewProject("rdoAuto");
+            Get<FlowLayoutPanel>(form, "pnlInputs").Height = 500;
+            Get<FlowLayoutPanel>(form, "pnlResults").Size = new Size(700, 450);
+            Assert.Equal(499, Get<CisscaButton>(form, "inpRoom").Height);
+            Assert.Equal(new Size(698, 450), Get<CisscaButton>(form, "resRoom").Size);
+        }
+    }
+}
