@@ -233,5 +233,15 @@ namespace Cissca.Tests
             Assert.Equal(499, Get<CisscaButton>(form, "inpRoom").Height);
             Assert.Equal(new Size(698, 450), Get<CisscaButton>(form, "resRoom").Size);
         }
+
+        [Fact]
+        public void DebugBenchShowsTheSubwooferLayout()
+        {
+            var bench = new frmDebug();
+            TestSupport.Call(bench, "frmDebug_Load", bench, EventArgs.Empty);
+            SubwooferGenre woofer = TestSupport.Get<CisscaData>(bench, "_cisscaData").Project.Speaker.Subwoofer;
+            Assert.Equal(woofer.LayoutTexts[woofer.LayoutTypeV - 1], TestSupport.Get<ComboBox>(bench, "cmbSubwooferHeight").Text);
+            Assert.Equal(woofer.LayoutTypeH.ToString(), TestSupport.Get<TextBox>(bench, "txtSubwooferPattern").Text);
+        }
     }
 }

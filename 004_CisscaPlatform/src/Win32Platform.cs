@@ -131,9 +131,11 @@ namespace CisscaPlatform
 			CLImage result = null;
 			try
 			{
-				// GDI+ may read from the stream as long as the image lives, so the image keeps a
-				// stream of its own and the file is not held open.
-				Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
+				// The stream is closed after Image.FromStream returns, while GDI+ may still read
+				// from it later.
+				FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
+				Image image = Image.FromStream(fs);
+				fs.Close();
 				result = new CLImage(image);
 			}
 			catch (FileNotFoundException)

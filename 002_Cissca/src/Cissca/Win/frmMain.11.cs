@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 using CisscaLogic;
 
@@ -11,13 +10,11 @@ namespace Cissca.Win
         #region 共通
 
         ///<summary>
-        ///移動先のステップの入力パネル・結果パネル・項目パネルを表示する
+        ///移動先のステップ（今のステップ）の入力パネル・結果パネル・項目パネルを表示する
         ///</summary>
         private void ShowStepPanels()
         {
-            ShowInput(_Steps.CurrentStep);
-            ShowResultPanel(_Steps.CurrentStep);
-            SetItemPanelValue(_Steps.CurrentStep);
+            ShowStep(_Steps.CurrentStep);
         }
 
         /// <summary>
@@ -394,14 +391,11 @@ namespace Cissca.Win
         }
 
         ///<summary>
-        ///背景画像の削除。保存されないようにプロジェクトからも消す
+        ///背景画像の削除
         ///</summary>
         private void resRoom_ImageTools_Delete_Click(object sender, EventArgs e)
         {
             DeleteRoomImage();
-            _cisscaData.Project.ImportImage = null;
-            _cisscaData.Project.ImportImageRect = null;
-            resSpeaker_2_Setting1.PaintUpdate();
         }
 
         // The track bar runs 0 to 200 for the scales 0.00 to 2.00. _ImageControl is lowered while
@@ -463,23 +457,13 @@ namespace Cissca.Win
         }
 
         /// <summary>
-        /// The room view has drawn a new, moved or rescaled picture. The project keeps it for SAVE
-        /// (the picture is rewritten only when it is a new one), with its rectangle in room units:
-        /// left, top, width and height. The layout view shows the same picture.
+        /// The room view has drawn a new, moved or rescaled picture: the layout view shows the same
+        /// picture at the same place and scale. SaveProject takes it into the project.
         /// </summary>
         private void resRoom_Room1_BackImagePainted(object sender, EventArgs e)
         {
-            Image image = resRoom_Room1.BackImage;
-            Project proj = _cisscaData.Project;
-            if (proj.ImportImage == null || proj.ImportImage.image != image)
-            {
-                proj.ImportImage = new CLImage(image);
-            }
-            float width = proj.Room.Depth * resRoom_Room1.BackImageScale;
-            proj.ImportImageRect = new float[] { resRoom_Room1.BackImageLocation.X, resRoom_Room1.BackImageLocation.Y, width, width * image.Height / image.Width };
-
             resSpeaker_2_Setting1.BackImageMode = CisscaSetting1.BackImageType.None;
-            resSpeaker_2_Setting1.BackImage = image;
+            resSpeaker_2_Setting1.BackImage = resRoom_Room1.BackImage;
             resSpeaker_2_Setting1.BackImageLocation = resRoom_Room1.BackImageLocation;
             resSpeaker_2_Setting1.BackImageScale = resRoom_Room1.BackImageScale;
         }
@@ -718,14 +702,12 @@ namespace Cissca.Win
         // The global Hi-Z/Lo-Z buttons and their list are hidden; they set every type at once.
         private void inpSpeaker2_ImpedanceHiZ_Click(object sender, EventArgs e)
         {
-            inpSpeaker2_ImpedanceHiZ.Selected = true;
             SetImpedance(ImpedanceType.Hi);
             SetInputPanelValue(_Steps.CurrentStep);
         }
 
         private void inpSpeaker2_ImpedanceLoZ_Click(object sender, EventArgs e)
         {
-            inpSpeaker2_ImpedanceLoZ.Selected = true;
             SetImpedance(ImpedanceType.Lo);
             SetInputPanelValue(_Steps.CurrentStep);
         }
@@ -800,7 +782,7 @@ namespace Cissca.Win
         private static bool IsSpeakerTypeTab(TabControl tab, int index)
         {
             string flags = (string)tab.Tag;
-            return flags == null || index < 0 || index >= flags.Length || flags.Substring(index, 1) == "1";
+            return flags == null || index < 0 || flags.Substring(index, 1) == "1";
         }
 
         private void inpPattern_Ceiling_PatternList_SelectedIndexChanged(object sender, EventArgs e)
@@ -1015,21 +997,20 @@ namespace Cissca.Win
             if (!IsChangeSurfaceValue(input, out editValue))
                 return;
 
+            bool isSI = _cisscaData.Project.Option.IsSI;
+            float length;
             if (input.Name.StartsWith("inpSetting_Surface_X"))
             {
-                float length;
-                if (GetSurfaceLength(inpSetting_Surface_X, inpSetting_Surface_X_F, inpSetting_Surface_X_I, cSurfaceSpacingXMin_m, cSurfaceSpacingXMax_m, cSurfaceSpacingXMin_i, cSurfaceSpacingXMax_i, out length))
+                if (GetSurfaceLength(SettingItems.SurfaceSpacingX, inpSetting_Surface_X, inpSetting_Surface_X_F, inpSetting_Surface_X_I,
+                    isSI ? cSurfaceSpacingXMin_m : cSurfaceSpacingXMin_i, isSI ? cSurfaceSpacingXMax_m : cSurfaceSpacingXMax_i, out length))
                 {
                     UpdateProjectValue(delegate { _cisscaData.Project.Speaker.SurfaceSpeaker.DistanceX = length; });
                 }
             }
-            else
+            else if (GetSurfaceLength(SettingItems.SurfaceSpacingY, inpSetting_Surface_Y, inpSetting_Surface_Y_F, inpSetting_Surface_Y_I,
+                isSI ? cSurfaceSpacingYMin_m : cSurfaceSpacingYMin_i, isSI ? cSurfaceSpacingYMax_m : cSurfaceSpacingYMax_i, out length))
             {
-                float length;
-                if (GetSurfaceLength(inpSetting_Surface_Y, inpSetting_Surface_Y_F, inpSetting_Surface_Y_I, cSurfaceSpacingYMin_m, cSurfaceSpacingYMax_m, cSurfaceSpacingYMin_i, cSurfaceSpacingYMax_i, out length))
-                {
-                    UpdateProjectValue(delegate { _cisscaData.Project.Speaker.SurfaceSpeaker.DistanceY = length; });
-                }
+                UpdateProjectValue(delegate { _cisscaData.Project.Speaker.SurfaceSpeaker.DistanceY = length; });
             }
         }
 
@@ -1041,17 +1022,19 @@ namespace Cissca.Win
 
             float length;
             // The height has a lower limit only.
-            if (GetSurfaceLength(inpSetting_Surface_Height, inpSetting_Surface_Height_F, inpSetting_Surface_Height_I, cSurfaceHeightMin_m, float.MaxValue, cSurfaceHeightMin_i, float.MaxValue, out length))
+            if (GetSurfaceLength(SettingItems.SurfaceHeight, inpSetting_Surface_Height, inpSetting_Surface_Height_F, inpSetting_Surface_Height_I,
+                _cisscaData.Project.Option.IsSI ? cSurfaceHeightMin_m : cSurfaceHeightMin_i, float.MaxValue, out length))
             {
                 UpdateProjectValue(delegate { _cisscaData.Project.Speaker.SurfaceSpeaker.Height = length; });
             }
         }
 
         /// <summary>
-        /// Reads a surface length in the display unit (decimal feet in feet and inches). A value out
-        /// of range or not a number is refused, and the stored values go back into the panel.
+        /// Reads a surface length in the display unit (decimal feet in feet and inches), checked
+        /// against limits in metres or in "feet.inches". A value out of range or not a number is
+        /// refused, and the stored value goes back into the boxes.
         /// </summary>
-        private bool GetSurfaceLength(TextBox input, TextBox feetInput, TextBox inchInput, float min_m, float max_m, float min_i, float max_i, out float length)
+        private bool GetSurfaceLength(SettingItems item, TextBox input, TextBox feetInput, TextBox inchInput, float min, float max, out float length)
         {
             bool isSI = _cisscaData.Project.Option.IsSI;
             float main;
@@ -1059,13 +1042,22 @@ namespace Cissca.Win
             length = 0f;
             if (float.TryParse(isSI ? input.Text : feetInput.Text, out main)
                 && (isSI || (float.TryParse(inchInput.Text, out inch) && inch >= 0f && inch <= 11f))
-                && IsInRange(isSI ? CisscaData.ValidateNumericRange(min_m, max_m, main.ToString())
-                    : CisscaData.ValidateNumericRange(min_i, max_i, ConvertFromInputFeet(feetInput.Text, inchInput.Text).ToString())))
+                && IsInRange(CisscaData.ValidateNumericRange(min, max, isSI ? main.ToString() : ConvertFromInputFeet(feetInput.Text, inchInput.Text).ToString())))
             {
                 length = main + inch / 12f;
                 return true;
             }
-            SetInputPanelValue(_Steps.CurrentStep);
+
+            List<float> value = (List<float>)_cisscaData.GetSettingValue(item, _Resources);
+            if (isSI)
+            {
+                input.Text = value[0].ToString("F2");
+            }
+            else
+            {
+                feetInput.Text = value[0].ToString();
+                inchInput.Text = value[1].ToString();
+            }
             return false;
         }
 

@@ -126,14 +126,13 @@ namespace Cissca.Win
                 //パターンパネル入力
                 //-----------------------------------------------
                 case "inpPattern":
-                    // The same flag string picks the first tab whose type is checked. The last tab
-                    // is never chosen by this loop because it stops at TabCount - 1. If no flag is
+                    // The same flag string picks the first tab whose type is checked. If no flag is
                     // set, the current tab stays selected.
                     strValue = _cisscaData.GetSpeakerValue(SpeakerItems.SpeakerTypeCheck, _Resources).ToString();
                     // The flag string is kept in the tab control's Tag so other handlers can read
                     // which types are enabled.
                     inpPattern_Tab2.Tag = strValue;
-                    for (int i = 0; i < inpPattern_Tab2.TabCount - 1; i++)
+                    for (int i = 0; i < inpPattern_Tab2.TabCount; i++)
                     {
                         if (strValue.Substring(i, 1) == "1")
                         {
@@ -417,7 +416,7 @@ namespace Cissca.Win
                     // control's Tag.
                     strValue = _cisscaData.GetSpeakerValue(SpeakerItems.SpeakerTypeCheck, _Resources).ToString();
                     inpSetting_Tab2.Tag = strValue;
-                    for (int i = 0; i < inpSetting_Tab2.TabCount - 1; i++)
+                    for (int i = 0; i < inpSetting_Tab2.TabCount; i++)
                     {
                         if (strValue.Substring(i, 1) == "1")
                         {
