@@ -205,6 +205,7 @@ namespace Cissca.Tests
         {
             var f = NewProject("rdoAdvanced");
             Next(f, "inpRoom");
+            Assert.Equal("SUBWOOFER", Text(f, "inpSpeaker2_Woofer_Title"));
             var ceiling = T.Get<ComboBox>(f, "inpSpeaker2_CeilingList");
             T.Click(f, "inpSpeaker2_CeilingList_Enter", "inpSpeaker2_CeilingList");
             ceiling.SelectedIndex = 1;

@@ -80,6 +80,8 @@ namespace Cissca.Tests
             frmMain form = NewForm();
             TestSupport.Click(form, "btnNew_Click", "btnNew");
             Assert.True(Get<Panel>(form, "pnlInit").Visible);
+            // the three methods stand side by side
+            Assert.InRange(Get<RadioButton>(form, "rdoBasic").Left, Get<RadioButton>(form, "rdoAuto").Right, Get<RadioButton>(form, "rdoAdvanced").Left);
 
             Get<RadioButton>(form, "rdoAdvanced").Checked = true;
             Assert.Equal(Get<Res>(form, "_Resources").GetString("METHOD_DESCRIPTION_ADVANCED"), Get<Label>(form, "lblDecisionValue_Init").Text);
