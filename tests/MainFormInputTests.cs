@@ -176,6 +176,10 @@ namespace Cissca.Tests
             var f = NewProject("rdoBasic");
             Next(f, "inpRoom");
             var types = T.Get<CheckedListBox>(f, "inpSpeaker_CheckTypeList");
+            var res = T.Get<Cissca.Resources.Resources>(f, "_Resources");
+            Assert.Equal(new[] { "CEILING", "SURFACE", "SUBWOOFER" }.Select(res.GetString), types.Items.Cast<string>());
+            Assert.True(types.ClientSize.Height >= 3 * types.ItemHeight);
+            Assert.Equal(res.GetString("RICH"), Text(f, "inpSpeaker_DestinyRich"));
             types.SetItemChecked(2, true);
             T.Click(f, "inpSpeaker_CheckTypeList_Validated", "inpSpeaker_CheckTypeList");
             Speaker speaker = Proj(f).Speaker;
@@ -207,6 +211,8 @@ namespace Cissca.Tests
             Next(f, "inpRoom");
             Assert.Equal("SUBWOOFER", Text(f, "inpSpeaker2_Woofer_Title"));
             var ceiling = T.Get<ComboBox>(f, "inpSpeaker2_CeilingList");
+            Paint(f);
+            Assert.False(Covered(ceiling));
             T.Click(f, "inpSpeaker2_CeilingList_Enter", "inpSpeaker2_CeilingList");
             ceiling.SelectedIndex = 1;
             Assert.Equal(((CisscaData.ComboboxItem)ceiling.Items[1]).ID, Proj(f).Speaker.CeilingSpeaker.ModelId);
@@ -224,6 +230,12 @@ namespace Cissca.Tests
             woofer.SelectedIndex = 2;
             Assert.Equal(((CisscaData.ComboboxItem)woofer.Items[2]).ID, Proj(f).Speaker.Subwoofer.ModelId);
             Assert.Equal(5, Proj(f).Speaker.SpeakerType);
+        }
+
+        /// <summary>A visible sibling above the control overlaps it.</summary>
+        static bool Covered(Control c)
+        {
+            return c.Parent.Controls.Cast<Control>().TakeWhile(s => s != c).Any(s => s.Visible && s.Bounds.IntersectsWith(c.Bounds));
         }
 
         static int DisabledPositions(frmMain f, string map)
@@ -247,6 +259,9 @@ namespace Cissca.Tests
         public void PatternListsAndWooferMapReLayTheSpeakers()
         {
             var f = PatternStep(true, true, true);
+            Paint(f);
+            var next = T.Get<Control>(f, "inpPattern_Next");
+            Assert.True(next.Parent.ClientRectangle.Contains(next.Bounds) && !Covered(next) && !Covered(T.Get<Control>(f, "inpPattern_Back")));
             Select(f, "inpPattern_Ceiling_PatternList", 1);
             Assert.Equal(2, Proj(f).Speaker.CeilingSpeaker.PatternId);
             Select(f, "inpPattern_Surface_PatternList", 2);

@@ -72,6 +72,7 @@ namespace Cissca.Tests
             Get<Res>(form, "_Resources").Language = Res.LanguageType.Japanese;
             TestSupport.Call(form, "RefreshForm");
             Assert.Equal("新規", Get<CisscaButton>(form, "btnNew").Text);
+            Assert.Equal(new[] { "天井", "天井" }, new[] { Get<TabPage>(form, "Ceiling").Text, Get<TabPage>(form, "Setting_Ceiling").Text });
         }
 
         [Fact]
@@ -82,6 +83,9 @@ namespace Cissca.Tests
             Assert.True(Get<Panel>(form, "pnlInit").Visible);
             // the three methods stand side by side
             Assert.InRange(Get<RadioButton>(form, "rdoBasic").Left, Get<RadioButton>(form, "rdoAuto").Right, Get<RadioButton>(form, "rdoAdvanced").Left);
+            // Mono draws no line that does not fit: the labels are as high as their text
+            foreach (Label label in new[] { Get<Label>(form, "lblMemo_Init"), Get<Label>(form, "lblDescription_Init") })
+                Assert.True(label.Height >= TextRenderer.MeasureText(label.Text, label.Font).Height, label.Name);
 
             Get<RadioButton>(form, "rdoAdvanced").Checked = true;
             Assert.Equal(Get<Res>(form, "_Resources").GetString("METHOD_DESCRIPTION_ADVANCED"), Get<Label>(form, "lblDecisionValue_Init").Text);
@@ -188,6 +192,30 @@ namespace Cissca.Tests
             // Mono posts a quit message on closing, which would end the next test's modal loop.
             System.Windows.Forms.Application.DoEvents();
             Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void ClosingLeavesAloneTheBoxesWithNoProjectAndOfTheOtherUnit()
+        {
+            // Mono validates every box when the form closes: on the start screen, and the hidden
+            // boxes of the unit not in use.
+            Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler record = (sender, e) => thrown = thrown ?? e.Exception;
+            System.Windows.Forms.Application.ThreadException += record;
+            try
+            {
+                NewForm().Close();
+                NewProject("rdoBasic").Close();
+                frmMain feet = NewProject("rdoBasic");
+                ProjectOf(feet).Option.UnitType = Option.Unit.YP;
+                feet.Close();
+                System.Windows.Forms.Application.DoEvents();
+            }
+            finally
+            {
+                System.Windows.Forms.Application.ThreadException -= record;
+            }
+            Assert.Null(thrown);
         }
 
         [Fact]

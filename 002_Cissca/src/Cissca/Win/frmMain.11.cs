@@ -10,10 +10,20 @@ namespace Cissca.Win
         #region 共通
 
         ///<summary>
-        ///移動先のステップ（今のステップ）の入力パネル・結果パネル・項目パネルを表示する
+        ///次のステップへ進み、その入力パネル・結果パネル・項目パネルを表示する
         ///</summary>
-        private void ShowStepPanels()
+        private void ShowNextStep()
         {
+            _Steps.NextStep();
+            ShowStep(_Steps.CurrentStep);
+        }
+
+        ///<summary>
+        ///前のステップへ戻り、表示する
+        ///</summary>
+        private void ShowPriorStep()
+        {
+            _Steps.PriorStep();
             ShowStep(_Steps.CurrentStep);
         }
 
@@ -108,8 +118,18 @@ namespace Cissca.Win
             // Empty or non-numeric text counts as 0, as ParseOrZero does.
             float.TryParse(feet, out feetValue);
             float.TryParse(inch, out inchValue);
-            // Built as text, like CheckRoomSize's value, so that 6'7" equals cRoomZMin_i exactly.
+            // Built as text, like IsLengthInRange's value, so that 6'7" equals cRoomZMin_i exactly.
             return float.Parse(feetValue.ToString() + "." + inchValue.ToString("00"));
+        }
+
+        /// <summary>
+        /// Mono validates every box when the form closes, also with no project and the hidden
+        /// boxes of the other unit: only a box of the project's unit (feet "_F" and inches "_I",
+        /// the others metres) takes input.
+        /// </summary>
+        private bool IsUnitInput(TextBox input)
+        {
+            return _cisscaData != null && (input.Name.EndsWith("_F") || input.Name.EndsWith("_I")) != _cisscaData.Project.Option.IsSI;
         }
 
         #endregion
@@ -280,6 +300,9 @@ namespace Cissca.Win
         /// </summary>
         private void InputRoomValue(RoomItems item, TextBox input)
         {
+            if (!IsUnitInput(input))
+                return;
+
             TextBox feetInput = input;
             TextBox inchInput = null;
             if (!_cisscaData.Project.Option.IsSI)
@@ -315,7 +338,8 @@ namespace Cissca.Win
 
         private void inpRoom_Memo_Validated(object sender, EventArgs e)
         {
-            _cisscaData.Project.Memo = inpRoom_Memo.Text;
+            if (_cisscaData != null)
+                _cisscaData.Project.Memo = inpRoom_Memo.Text;
         }
 
         ///<summary>
@@ -328,8 +352,7 @@ namespace Cissca.Win
 
         private void inpRoom_Next_Click(object sender, EventArgs e)
         {
-            _Steps.NextStep();
-            ShowStepPanels();
+            ShowNextStep();
         }
 
         ///<summary>
@@ -486,14 +509,12 @@ namespace Cissca.Win
 
         private void inpSpeaker_Back_Click(object sender, EventArgs e)
         {
-            _Steps.PriorStep();
-            ShowStepPanels();
+            ShowPriorStep();
         }
 
         private void inpSpeaker_Next_Click(object sender, EventArgs e)
         {
-            _Steps.NextStep();
-            ShowStepPanels();
+            ShowNextStep();
         }
 
         /// <summary>
@@ -523,7 +544,8 @@ namespace Cissca.Win
         ///</summary>
         private void inpSpeaker_CheckTypeList_Validated(object sender, EventArgs e)
         {
-            UpdateProjectValue(delegate { });
+            if (_cisscaData != null)
+                UpdateProjectValue(delegate { });
         }
 
         private void inpSpeaker_DestinyRich_Click(object sender, EventArgs e)
@@ -589,15 +611,13 @@ namespace Cissca.Win
 
         private void inpSpeaker2_Back_Click(object sender, EventArgs e)
         {
-            _Steps.PriorStep();
-            ShowStepPanels();
+            ShowPriorStep();
         }
 
         private void inpSpeaker2_Next_Click(object sender, EventArgs e)
         {
             SetSpeaker2Type();
-            _Steps.NextStep();
-            ShowStepPanels();
+            ShowNextStep();
         }
 
         /// <summary>
@@ -755,14 +775,12 @@ namespace Cissca.Win
 
         private void inpPattern_Back_Click(object sender, EventArgs e)
         {
-            _Steps.PriorStep();
-            ShowStepPanels();
+            ShowPriorStep();
         }
 
         private void inpPattern_Next_Click(object sender, EventArgs e)
         {
-            _Steps.NextStep();
-            ShowStepPanels();
+            ShowNextStep();
         }
 
         private void inpPattern_Tab2_Selecting(object sender, TabControlCancelEventArgs e)
@@ -881,14 +899,12 @@ namespace Cissca.Win
 
         private void inpApplication_Back_Click(object sender, EventArgs e)
         {
-            _Steps.PriorStep();
-            ShowStepPanels();
+            ShowPriorStep();
         }
 
         private void inpApplication_Next_Click(object sender, EventArgs e)
         {
-            _Steps.NextStep();
-            ShowStepPanels();
+            ShowNextStep();
         }
 
         ///<summary>
@@ -909,14 +925,12 @@ namespace Cissca.Win
 
         private void inpSetting_Back_Click(object sender, EventArgs e)
         {
-            _Steps.PriorStep();
-            ShowStepPanels();
+            ShowPriorStep();
         }
 
         private void inpSetting_Next_Click(object sender, EventArgs e)
         {
-            _Steps.NextStep();
-            ShowStepPanels();
+            ShowNextStep();
         }
 
         private void inpSetting_Tab2_Selecting(object sender, TabControlCancelEventArgs e)
@@ -994,7 +1008,7 @@ namespace Cissca.Win
         {
             TextBox input = (TextBox)sender;
             string editValue;
-            if (!IsChangeSurfaceValue(input, out editValue))
+            if (!IsUnitInput(input) || !IsChangeSurfaceValue(input, out editValue))
                 return;
 
             bool isSI = _cisscaData.Project.Option.IsSI;
@@ -1017,7 +1031,7 @@ namespace Cissca.Win
         private void inpSetting_Surface_Height_Validated(object sender, EventArgs e)
         {
             string editValue;
-            if (!IsChangeSurfaceValue((TextBox)sender, out editValue))
+            if (!IsUnitInput((TextBox)sender) || !IsChangeSurfaceValue((TextBox)sender, out editValue))
                 return;
 
             float length;
@@ -1041,8 +1055,8 @@ namespace Cissca.Win
             float inch = 0f;
             length = 0f;
             if (float.TryParse(isSI ? input.Text : feetInput.Text, out main)
-                && (isSI || (float.TryParse(inchInput.Text, out inch) && inch >= 0f && inch <= 11f))
-                && IsInRange(CisscaData.ValidateNumericRange(min, max, isSI ? main.ToString() : ConvertFromInputFeet(feetInput.Text, inchInput.Text).ToString())))
+                && (isSI || float.TryParse(inchInput.Text, out inch))
+                && IsLengthInRange(_cisscaData.Project.Option.UnitType, main, inch, min, max))
             {
                 length = main + inch / 12f;
                 return true;
@@ -1066,7 +1080,7 @@ namespace Cissca.Win
         private void inpSetting_Surface_Pan_Validated(object sender, EventArgs e)
         {
             string editValue;
-            if (!IsChangeSurfaceValue(inpSetting_Surface_Pan, out editValue))
+            if (_cisscaData == null || !IsChangeSurfaceValue(inpSetting_Surface_Pan, out editValue))
                 return;
 
             UpdateProjectValue(delegate { _cisscaData.Project.Speaker.SurfaceSpeaker.Pan = float.Parse(editValue); });
@@ -1075,7 +1089,7 @@ namespace Cissca.Win
         private void inpSetting_Surface_Tilt_Validated(object sender, EventArgs e)
         {
             string editValue;
-            if (!IsChangeSurfaceValue(inpSetting_Surface_Tilt, out editValue))
+            if (_cisscaData == null || !IsChangeSurfaceValue(inpSetting_Surface_Tilt, out editValue))
                 return;
 
             UpdateProjectValue(delegate { _cisscaData.Project.Speaker.SurfaceSpeaker.Tilt = float.Parse(editValue); });
@@ -1143,22 +1157,22 @@ namespace Cissca.Win
         // clsAmp is in no step list, so this panel is never shown.
         private void inpAmp_Back_Click(object sender, EventArgs e)
         {
-            _Steps.PriorStep();
-            ShowStepPanels();
+            ShowPriorStep();
         }
 
         private void inpAmp_Next_Click(object sender, EventArgs e)
         {
-            _Steps.NextStep();
-            ShowStepPanels();
+            ShowNextStep();
         }
 
+        /// <summary>
+        /// The FINISH panel's amp list shares this handler.
+        /// </summary>
         private void inpAmp_AmpList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (_ListUIChanged == false || inpAmp_AmpList.SelectedItem == null)
-                return;
-
-            _cisscaData.Project.Amplifier.AmplifierId = ((CisscaData.ComboboxItem)inpAmp_AmpList.SelectedItem).ID;
+            CisscaData.ComboboxItem amp = (CisscaData.ComboboxItem)((ComboBox)sender).SelectedItem;
+            if (_ListUIChanged && amp != null)
+                _cisscaData.Project.Amplifier.AmplifierId = amp.ID;
         }
 
         #endregion

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Windows.Forms;
 using CisscaLogic;
 
@@ -271,29 +270,20 @@ namespace Cissca.Win
         ///</summary>
         private bool IsDiffCeilingSpeaker_Manual(Project proj)
         {
-            if (IsManual(ToolSpeakers.Ceiling) == false || _saveCielingGroups == null)
-                return false;
-
-            UndoDetail ud = GetUndoDetail(proj);
-            return _Undo.IsDiffCeilingSpeaker((List<UndoSaveGroup>)_saveCielingGroups, ud.CeilingData);
+            return IsManual(ToolSpeakers.Ceiling) && _saveCielingGroups != null
+                && _Undo.IsDiffCeilingSpeaker((List<UndoSaveGroup>)_saveCielingGroups, GetUndoDetail(proj).CeilingData);
         }
 
         private bool IsDiffSurfaceSpeaker_Manual(Project proj)
         {
-            if (IsManual(ToolSpeakers.Surface) == false || _saveSurfaceGroups == null)
-                return false;
-
-            UndoDetail ud = GetUndoDetail(proj);
-            return _Undo.IsDiffSurfaceSpeaker((List<UndoSaveGroup>)_saveSurfaceGroups, ud.SurfaceData);
+            return IsManual(ToolSpeakers.Surface) && _saveSurfaceGroups != null
+                && _Undo.IsDiffSurfaceSpeaker((List<UndoSaveGroup>)_saveSurfaceGroups, GetUndoDetail(proj).SurfaceData);
         }
 
         private bool IsDiffSubwooferSpeaker_Manual(Project proj)
         {
-            if (IsManual(ToolSpeakers.Subwoofer) == false || _saveWooferGroups == null)
-                return false;
-
-            UndoDetail ud = GetUndoDetail(proj);
-            return _Undo.IsDiffSubwooferSpeaker((List<UndoSaveGroup>)_saveWooferGroups, ud.SubwooferData);
+            return IsManual(ToolSpeakers.Subwoofer) && _saveWooferGroups != null
+                && _Undo.IsDiffSubwooferSpeaker((List<UndoSaveGroup>)_saveWooferGroups, GetUndoDetail(proj).SubwooferData);
         }
 
         ///<summary>
@@ -316,8 +306,7 @@ namespace Cissca.Win
 
         private void inpConfirm_Back_Click(object sender, EventArgs e)
         {
-            _Steps.PriorStep();
-            ShowStepPanels();
+            ShowPriorStep();
         }
 
         ///<summary>
@@ -325,8 +314,7 @@ namespace Cissca.Win
         ///</summary>
         private void inpConfirm_Result_Click(object sender, EventArgs e)
         {
-            _Steps.NextStep();
-            ShowStepPanels();
+            ShowNextStep();
         }
 
         #endregion
@@ -335,8 +323,7 @@ namespace Cissca.Win
 
         private void inpFinish_Back_Click(object sender, EventArgs e)
         {
-            _Steps.PriorStep();
-            ShowStepPanels();
+            ShowPriorStep();
         }
 
         ///<summary>
@@ -362,10 +349,7 @@ namespace Cissca.Win
 
         private void inpFinish_Frequency_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (_ListUIChanged == false)
-                return;
-
-            SimulateFinishValue(FinishItems.Frequency, inpFinish_Frequency.SelectedItem);
+            SimulateFinishList(FinishItems.Frequency, inpFinish_Frequency);
         }
 
         ///<summary>
@@ -373,26 +357,26 @@ namespace Cissca.Win
         ///</summary>
         private void inpFinish_Tap_Ceiling_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (_ListUIChanged == false)
-                return;
-
-            SimulateFinishValue(FinishItems.CelingTap, inpFinish_Tap_Ceiling.SelectedItem);
+            SimulateFinishList(FinishItems.CelingTap, inpFinish_Tap_Ceiling);
         }
 
         private void inpFinish_Tap_Surface_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (_ListUIChanged == false)
-                return;
-
-            SimulateFinishValue(FinishItems.SurfaceTap, inpFinish_Tap_Surface.SelectedItem);
+            SimulateFinishList(FinishItems.SurfaceTap, inpFinish_Tap_Surface);
         }
 
         private void inpFinish_Tap_Woofer_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (_ListUIChanged == false)
-                return;
+            SimulateFinishList(FinishItems.WooferTap, inpFinish_Tap_Woofer);
+        }
 
-            SimulateFinishValue(FinishItems.WooferTap, inpFinish_Tap_Woofer.SelectedItem);
+        /// <summary>
+        /// The user's choice in a list; the lists filled from code leave _ListUIChanged lowered.
+        /// </summary>
+        private void SimulateFinishList(FinishItems item, ComboBox list)
+        {
+            if (_ListUIChanged)
+                SimulateFinishValue(item, list.SelectedItem);
         }
 
         /// <summary>
@@ -416,10 +400,7 @@ namespace Cissca.Win
         ///</summary>
         private void inpFinish_AmpList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (_ListUIChanged == false)
-                return;
-
-            _cisscaData.Project.Amplifier.AmplifierId = ((CisscaData.ComboboxItem)inpFinish_AmpList.SelectedItem).ID;
+            inpAmp_AmpList_SelectedIndexChanged(sender, e);
         }
 
         ///<summary>
@@ -619,17 +600,10 @@ namespace Cissca.Win
         ///</summary>
         private void resReport_Report_Click(object sender, EventArgs e)
         {
-            saveFileDialog.Filter = "PDF file (*.pdf)|*.pdf";
             saveFileDialog.FilterIndex = 1;
             saveFileDialog.RestoreDirectory = true;
-            saveFileDialog.FileName = _cisscaData.Project.Name;
             saveFileDialog.Title = _Resources.GetString("REPORT");
-
-            if (saveFileDialog.ShowDialog() == DialogResult.OK)
-            {
-                WriteReportFile(saveFileDialog.FileName, _cisscaData.Project);
-                SetPreviousPath(Path.GetDirectoryName(saveFileDialog.FileName));
-            }
+            SaveFileAs("PDF file (*.pdf)|*.pdf", "pdf", delegate (string fileName) { WriteReportFile(fileName, _cisscaData.Project); });
         }
 
         #endregion

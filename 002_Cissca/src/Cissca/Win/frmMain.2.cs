@@ -84,8 +84,7 @@ namespace Cissca.Win
             // current ones, so a recalculation that changes no groups adds no history.
             if (IsDiffSpeakerGroups(proj) == true)
             {
-                UndoDetail ud = new UndoDetail(proj.Speaker.CeilingSpeaker.Groups, proj.Speaker.SurfaceSpeaker.Groups, proj.Speaker.Subwoofer.Groups);
-                _Undo.New(ud);
+                _Undo.New(GetUndoDetail(proj));
                 SetSettingItemPanelValue();
             }
             // The project is replaced only after the comparisons above, because they read the old

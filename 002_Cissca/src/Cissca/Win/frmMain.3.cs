@@ -116,17 +116,19 @@ namespace Cissca.Win
             pnlInit.Location = new Point(0, 0);
             pnlInit.Size = new Size(cClientWidth, cClientHeight);
             lblProjectName_Init.Location = new Point(0, 120);
+            // Labels ending in a full-width colon or bracket are 24 px high: Mono draws no line
+            // that does not fit, and those glyphs take 22.
             lblProjectName_Init.Size = new Size(195, 24);
 
             txtProjectName_Init.Location = new Point(cMenuX, 120);
             txtProjectName_Init.Size = new Size(920, 24);
             lblMemo_Init.Location = new Point(0, 180);
-            lblMemo_Init.Width = 195;
+            lblMemo_Init.Size = new Size(195, 24);
 
             txtMemo_Init.Location = new Point(cMenuX, 180);
             txtMemo_Init.Size = new Size(330, 300);
             lblSettingMethod_Init.Location = new Point(550, 180);
-            lblSettingMethod_Init.Width = cMenuLargeWidth;
+            lblSettingMethod_Init.Size = new Size(cMenuLargeWidth, 24);
 
             // The three method radios (135 px wide) share one row, ending at the right edge of panel6.
             rdoAuto.Location = new Point(700, 180);
@@ -135,6 +137,7 @@ namespace Cissca.Win
             panel6.Location = new Point(700, 230);
             panel6.Size = new Size(420, 250);
             lblDescription_Init.Location= new Point(10, 5);
+            lblDescription_Init.Size = new Size(400, 24);
 
             lblDecisionValue_Init.Location = new Point(10, 35);
             lblDecisionValue_Init.Size = new Size(400, cMenuX);
@@ -343,7 +346,7 @@ namespace Cissca.Win
             inpSpeaker_TypeList_Ceiling.Size = new Size(inpSpeaker.Width - 16, 24);
 
             inpSpeaker_CheckTypeList.Location = new Point(8, 129);
-            inpSpeaker_CheckTypeList.Size = new Size(inpSpeaker.Width - 16, 24);
+            inpSpeaker_CheckTypeList.Size = new Size(inpSpeaker.Width - 16, 52);
 
             inpSpeaker_Density_Title.Location = new Point(15, cMenuX);
             inpSpeaker_Density_Title.Size = new Size(inpSpeaker.Width - cMenuHeight, 24);
@@ -539,6 +542,46 @@ namespace Cissca.Win
             inpSetting_Next.Location = new Point(10, y2);
             inpSetting_Next.Size = new Size(aWidth2 - cTitleLineHight, 36);
 
+            // Pattern
+            // Each control takes the place of its SETTING counterpart; the pattern of every
+            // tab page stands where the surface position does.
+            inpPattern.Width = pnlInputs.Width;
+            inpPattern_Title.Bounds = inpSetting_Title.Bounds;
+            inpPattern_Pattern_Title.Location = new Point(0, 35);
+            inpPattern_Pattern_Title.Size = new Size(pnlInputs.Width, cTitleLineHight);
+            inpPattern_Tab2.Bounds = inpSetting_Tab2.Bounds;
+            inpPattern_Ceiling_Pattern_Title.Bounds = inpSetting_Surface_Position_Title.Bounds;
+            inpPattern_Ceiling_PatternList.Bounds = inpSetting_Surface_PositionList.Bounds;
+            inpPattern_Surface_Pattern_Title.Bounds = inpSetting_Surface_Position_Title.Bounds;
+            inpPattern_Surface_PatternList.Bounds = inpSetting_Surface_PositionList.Bounds;
+            inpPattern_Surface_Spacing_Title.Bounds = inpSetting_Surface_Spacing_Title.Bounds;
+            inpPattern_Surface_Spacing_X_Title.Bounds = inpSetting_Surface_X_Title.Bounds;
+            inpPattern_Surface_Spacing_Y_Title.Bounds = inpSetting_Surface_Y_Title.Bounds;
+            inpPattern_Surface_Spacing_X.Bounds = inpSetting_Surface_X.Bounds;
+            inpPattern_Surface_Spacing_Y.Bounds = inpSetting_Surface_Y.Bounds;
+            inpPattern_Surface_Angle_Title.Bounds = inpSetting_Surface_Angle_Title.Bounds;
+            inpPattern_Surface_Angle_Pan_Title.Bounds = inpSetting_Surface_Pan_Title.Bounds;
+            inpPattern_Surface_Angle_Tilt_Title.Bounds = inpSetting_Surface_Tilt_Title.Bounds;
+            inpPattern_Surface_Angle_Pan.Bounds = inpSetting_Surface_Pan.Bounds;
+            inpPattern_Surface_Angle_Tilt.Bounds = inpSetting_Surface_Tilt.Bounds;
+            inpPattern_Surface_Height_Title.Bounds = inpSetting_Surface_Height_Title.Bounds;
+            inpPattern_Surface_Height.Bounds = inpSetting_Surface_Height.Bounds;
+            inpPattern_Woofer_Position_Title.Bounds = inpSetting_Woofer_Position_Title.Bounds;
+            inpPattern_Woofer_Position_Map.Bounds = inpSetting_Woofer_Position_Map.Bounds;
+            inpPattern_Woofer_Position_1.Bounds = inpSetting_Woofer_Position_1.Bounds;
+            inpPattern_Woofer_Position_2.Bounds = inpSetting_Woofer_Position_2.Bounds;
+            inpPattern_Woofer_Position_3.Bounds = inpSetting_Woofer_Position_3.Bounds;
+            inpPattern_Woofer_Position_4.Bounds = inpSetting_Woofer_Position_4.Bounds;
+            inpPattern_Woofer_Position_5.Bounds = inpSetting_Woofer_Position_5.Bounds;
+            inpPattern_Woofer_Position_6.Bounds = inpSetting_Woofer_Position_6.Bounds;
+            inpPattern_Woofer_Position_7.Bounds = inpSetting_Woofer_Position_7.Bounds;
+            inpPattern_Woofer_Position_8.Bounds = inpSetting_Woofer_Position_8.Bounds;
+            inpPattern_Woofer_Position_9.Bounds = inpSetting_Woofer_Position_9.Bounds;
+            inpPattern_Woofer_Height_Title.Bounds = inpSetting_Woofer_Height_Title.Bounds;
+            inpPattern_Woofer_Height.Bounds = inpSetting_Woofer_HeightList.Bounds;
+            inpPattern_Back.Bounds = inpSetting_Back.Bounds;
+            inpPattern_Next.Bounds = inpSetting_Next.Bounds;
+
             // Confirm
             inpConfirm.Width = pnlInputs.Width;
 
@@ -619,21 +662,22 @@ namespace Cissca.Win
 
             inpFinish_Tap_Ceiling.Location = new Point(10, 252);
             inpFinish_Tap_Ceiling.Size = new Size(inpFinish_Finish_Panel.Width - cTitleLineHight, cTitleLineHight);
-            inpFinish_PGM_Ceiling.Location = new Point(2, 263);
+            // Hi-Z shows its tap name where Lo-Z shows the tap list.
+            inpFinish_PGM_Ceiling.Bounds = inpFinish_Tap_Ceiling.Bounds;
 
             inpFinish_Tap_Surface_Title.Location = new Point(5, 277);
             inpFinish_Tap_Surface_Title.Size = new Size(inpFinish_Finish_Panel.Width - 5, cTitleLineHight);
 
             inpFinish_Tap_Surface.Location = new Point(10, 297);
             inpFinish_Tap_Surface.Size = new Size(inpFinish_Finish_Panel.Width - cTitleLineHight, cTitleLineHight);
-            inpFinish_PGM_Surface.Location = new Point(2, 310);
+            inpFinish_PGM_Surface.Bounds = inpFinish_Tap_Surface.Bounds;
 
             inpFinish_Tap_Woofer_Title.Location = new Point(5, 322);
             inpFinish_Tap_Woofer_Title.Size = new Size(inpFinish_Finish_Panel.Width - 5, cTitleLineHight);
 
             inpFinish_Tap_Woofer.Location = new Point(10, 342);
             inpFinish_Tap_Woofer.Size = new Size(inpFinish_Finish_Panel.Width - cTitleLineHight, cTitleLineHight);
-            inpFinish_PGM_Woofer.Location = new Point(3, 349);
+            inpFinish_PGM_Woofer.Bounds = inpFinish_Tap_Woofer.Bounds;
 
             inpFinish_Application_Title.Location = new Point(0, 403);
             inpFinish_Application_Title.Size = new Size(pnlInputs.Width, cTitleLineHight);
@@ -948,6 +992,7 @@ namespace Cissca.Win
             Int32 y = 27;
             resReport_Header.Location = new Point(10, 60);
             resReport_PDF_Title.Location = new Point(10, cMenuLargeWidth);
+            resReport_PDF_Title.Size = new Size(190, 24);
             resReport_PDF_All.Location = new Point(15, resReport_PDF_Title.Top + y);
             resReport_PDF_All.Size = new Size(190, 24);
             resReport_PDF_SpeakerSet.Location = new Point(25, resReport_PDF_All.Top + y);
@@ -967,6 +1012,7 @@ namespace Cissca.Win
             resReport_PDF_SPL_5.Location = new Point(35, resReport_PDF_SPL_4.Top + y);
             resReport_PDF_SPL_5.Size = new Size(190, 24);
             resReport_JPG_Title.Location = new Point(390, cMenuLargeWidth);
+            resReport_JPG_Title.Size = new Size(190, 24);
             resReport_JPG_SpeakerLayout.Location = new Point(395, resReport_JPG_Title.Top + y);
             resReport_JPG_SpeakerLayout.Size = new Size(190, 24);
             resReport_JPG_SPL_All.Location = new Point(395, resReport_JPG_SpeakerLayout.Top + y);

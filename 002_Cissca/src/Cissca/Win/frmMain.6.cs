@@ -91,7 +91,8 @@ namespace Cissca.Win
             resRoom_ImageTools_Delete.Image = (Image)_Resources.GetObject("DELETE_button");
             resRoom_ImageTools_Delete.SelectedImage = (Image)_Resources.GetObject("DELETE_button");
             resRoom_ImageTools_Delete.UnSelectedImage = (Image)_Resources.GetObject("DELETE_button");
-            resRoom_ImageTools_Scale_Title.Text = _Resources.GetString("SCALE");
+            // The spaces start the caption right of pictureBox3, which covers the first 32 px.
+            resRoom_ImageTools_Scale_Title.Text = "          " + _Resources.GetString("SCALE");
 
             // Room Panel ラベル フォント設定
             resRoom_X_Title.Font = _Resources.GetFont("FONT_9");

@@ -802,6 +802,7 @@ namespace Cissca.Win {
             this.inpSpeaker2_ImpedanceList.Size = new System.Drawing.Size(189, 23);
             this.inpSpeaker2_ImpedanceList.TabIndex = 23;
             this.inpSpeaker2_ImpedanceList.SelectedIndexChanged += new System.EventHandler(this.inpSpeaker2_ImpedanceList_SelectedIndexChanged);
+            this.inpSpeaker2_ImpedanceList.Visible = false;
             // 
             // inpSpeaker2_Impedance_Title
             // 

@@ -88,26 +88,26 @@ namespace Cissca.Win
 
         private void mnuSaveAs_Click(object sender, EventArgs e)
         {
-            saveFileDialog.Filter = CisscaEnv.ExtensionName + " (*." + CisscaEnv.ExtensionName + ")|*." + CisscaEnv.ExtensionName;
-            saveFileDialog.DefaultExt = CisscaEnv.ExtensionName;
-            saveFileDialog.FileName = _cisscaData.Project.Name;
-
-            if (saveFileDialog.ShowDialog() == DialogResult.OK)
-            {
-                SaveProject(saveFileDialog.FileName);
-                SetPreviousPath(Path.GetDirectoryName(saveFileDialog.FileName));
-            }
+            SaveFileAs(CisscaEnv.ExtensionName + " (*." + CisscaEnv.ExtensionName + ")|*." + CisscaEnv.ExtensionName, CisscaEnv.ExtensionName, SaveProject);
         }
 
         private void mnuExport_Click(object sender, EventArgs e)
         {
-            saveFileDialog.Filter = "CSV (*.csv)|*.csv";
-            saveFileDialog.DefaultExt = "csv";
+            SaveFileAs("CSV (*.csv)|*.csv", "csv", delegate (string fileName) { CSV.SaveCsv(fileName, _cisscaData.Project); });
+        }
+
+        ///<summary>
+        ///プロジェクト名で保存先を選ばせて save で書き、その場所を記憶する
+        ///</summary>
+        private void SaveFileAs(string filter, string extension, Action<string> save)
+        {
+            saveFileDialog.Filter = filter;
+            saveFileDialog.DefaultExt = extension;
             saveFileDialog.FileName = _cisscaData.Project.Name;
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                CSV.SaveCsv(saveFileDialog.FileName, _cisscaData.Project);
+                save(saveFileDialog.FileName);
                 SetPreviousPath(Path.GetDirectoryName(saveFileDialog.FileName));
             }
         }
@@ -341,9 +341,7 @@ namespace Cissca.Win
                     resRoom_Room1.BackImageScale = proj.ImportImageRect[2] / proj.Room.Depth;
                 }
                 resRoom_Room1.BackImage = image;
-                _TextUIChanged = false;
-                resRoom_ImageTools_Scale.Text = resRoom_Room1.BackImageScale.ToString("F2");
-                _TextUIChanged = true;
+                resRoom_Room1_ImageScaleChanged(this, EventArgs.Empty);
             }
             SetPreviousPath(Path.GetDirectoryName(fileName));
 
@@ -651,6 +649,19 @@ namespace Cissca.Win
             mnuHelp.Text = _Resources.GetString("HELP");
             mnuQuit.Text = _Resources.GetString("QUIT");
 
+            //入力パネル（種別の並びは天井・壁面・サブウーファー）
+            Ceiling.Text = _Resources.GetString("CEILING");
+            Surface.Text = _Resources.GetString("SURFACE");
+            Subwoofer.Text = _Resources.GetString("SUBWOOFER");
+            Setting_Ceiling.Text = Ceiling.Text;
+            Setting_Surface.Text = Surface.Text;
+            Setting_Subwoofer.Text = Subwoofer.Text;
+            inpSpeaker_TypeList_Ceiling.Text = Ceiling.Text;
+            inpSpeaker_CheckTypeList.Items.Clear();
+            inpSpeaker_CheckTypeList.Items.AddRange(new object[] { Ceiling.Text, Surface.Text, Subwoofer.Text });
+            inpSpeaker_DestinyRich.Text = _Resources.GetString("RICH");
+            inpSpeaker_DestinyStandard.Text = _Resources.GetString("STANDARD");
+
             if (_cisscaData != null)
             {
                 txtProjectName_Main.Text = _cisscaData.Project.Name;
@@ -689,8 +700,7 @@ namespace Cissca.Win
         ///</summary>
         private void SetMenuColors(CisscaButton button)
         {
-            button.HoverBackColor = CisscaEnv.HoverBackColor;
-            button.HoverForeColor = CisscaEnv.HoverForekColor;
+            SetActionButtonColors(button);
         }
 
         ///<summary>
@@ -698,8 +708,7 @@ namespace Cissca.Win
         ///</summary>
         public void SetSelectButtonColors(CisscaButton button)
         {
-            button.HoverBackColor = CisscaEnv.HoverBackColor;
-            button.HoverForeColor = CisscaEnv.HoverForekColor;
+            SetActionButtonColors(button);
             button.SelectedEnableBackColor = CisscaEnv.SelectedBackColor;
             button.SelectedEnableForeColor = CisscaEnv.SelectedForeColor;
         }

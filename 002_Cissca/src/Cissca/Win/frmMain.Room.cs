@@ -216,6 +216,22 @@ namespace Cissca.Win
                 && result != CisscaData.ResultValidateRange.Other;
         }
 
+        /// <summary>
+        /// A length in metres, or in feet and inches encoded as "feet.inches" with two inch digits
+        /// so that it compares as one number with limits in the same encoding; 12 ft 3 in becomes
+        /// "12.03". The inches are checked on their own because the encoding cannot reject an inch
+        /// count above 11, which would pass as a larger two-digit fraction.
+        /// </summary>
+        private static bool IsLengthInRange(Option.Unit unit, float main, float inch, float min, float max)
+        {
+            if (unit == Option.Unit.SI)
+            {
+                return IsInRange(CisscaData.ValidateNumericRange(min, max, main.ToString()));
+            }
+            return IsInRange(CisscaData.ValidateNumericRange(min, max, main.ToString() + "." + inch.ToString("00")))
+                && inch >= 0f && inch <= 11f;
+        }
+
         private bool CheckRoomSize(RoomItems item, Option.Unit optionUnit, float in1, float in2)
         {
             float min = 0f;
@@ -260,8 +276,7 @@ namespace Cissca.Win
                         }
                         break;
                 }
-                // Metric values are checked as plain decimals with no inch part.
-                return IsInRange(CisscaData.ValidateNumericRange(min, max, in1.ToString()));
+                return IsLengthInRange(optionUnit, in1, in2, min, max);
             }
 
             // Z and E bound each other in the Auto method, so the opposite field's feet and
@@ -280,16 +295,12 @@ namespace Cissca.Win
                     break;
             }
 
-            // The value is encoded as "feet.inches" with two inch digits so the range check can
-            // compare it as one number; 12 ft 3 in becomes "12.03", and the limits below use the
-            // same encoding.
-            string value = in1.ToString() + "." + in2.ToString("00");
             switch (item)
             {
                 case RoomItems.X:
                 case RoomItems.Y:
-                    // These imperial limits are in the same "feet.inches" encoding, so 164.01
-                    // reads as 164 ft 1 in, not as decimal feet.
+                    // These imperial limits are in the "feet.inches" encoding of IsLengthInRange,
+                    // so 164.01 reads as 164 ft 1 in, not as decimal feet.
                     min = 9.1f;
                     max = 164.01f;
                     break;
@@ -323,13 +334,7 @@ namespace Cissca.Win
                     break;
             }
 
-            if (!IsInRange(CisscaData.ValidateNumericRange(min, max, value)))
-            {
-                return false;
-            }
-            // The inch part is checked on its own because the combined string cannot reject an
-            // inch count above 11, which would pass as a larger two-digit fraction.
-            return in2 >= 0f && in2 <= 11f;
+            return IsLengthInRange(optionUnit, in1, in2, min, max);
         }
 
         /// <summary>
