@@ -95,11 +95,14 @@ static int layCeiling(json& d)
     if (m && s > 0) {
         double dy = pat == 2 ? s * std::sqrt(3.0) / 2 : s;
         int nx = std::max(1, (int)std::ceil(r.W / s - 1e-6)), ny = std::max(1, (int)std::ceil(r.L / dy - 1e-6));
-        double x0 = (r.W - (nx - 1) * s) / 2, y0 = (r.L - (ny - 1) * dy) / 2;
+        // each speaker stands in the middle of its cell of the room, so the actual spacing is at
+        // most s
+        double sx = r.W / nx, sy = r.L / ny;
+        s = sx;
         for (int j = 0; j < ny; j++) {
             bool odd = pat == 2 && (j & 1) && nx > 1;  // hexagon: odd rows shifted by half a step
             for (int i = 0; i < nx - odd; i++) {
-                double x = x0 + (i + (odd ? 0.5 : 0)) * s, y = y0 + j * dy;
+                double x = (i + (odd ? 1.0 : 0.5)) * sx, y = (j + 0.5) * sy;
                 spots.push_back({ { x, y, r.H }, { x, y, r.E } });
             }
         }
