@@ -63,6 +63,17 @@ namespace Cissca.Tests
             show();
         }
 
+        /// <summary>Runs show, which opens a save dialog: types the path into its name box, which has the focus, and presses Save.</summary>
+        static void SaveFileTo(string path, Action show)
+        {
+            File.Delete(path);
+            AnswerDialog(show, dialog =>
+            {
+                dialog.ActiveControl.Text = path;
+                ((Button)dialog.AcceptButton).PerformClick();
+            });
+        }
+
         [Fact]
         public void StartScreenShowsInTheChosenLanguage()
         {
@@ -140,6 +151,29 @@ namespace Cissca.Tests
             Assert.Equal(new SizeF(40, 20), room.BackImage.Size);
             Assert.Equal(new PointF(1f, 2f), room.BackImageLocation);
             Assert.Equal(0.5f, room.BackImageScale, 3);
+        }
+
+        [Fact]
+        public void SaveAsWritesTheProjectWhereTheDialogSays()
+        {
+            frmMain form = NewProject("rdoBasic");
+            Get<TextBox>(form, "txtProjectName_Main").Text = "Hall";
+            ProjectOf(form).Room.Width = 12f;
+            string path = Path.Combine(Path.GetTempPath(), "cissca_saveas.CISSCA");
+            SaveFileTo(path, () => TestSupport.Click(form, "mnuSaveAs_Click", "mnuSaveAs"));
+            Project saved = Cis.Load(path);
+            Assert.Equal("Hall", saved.Name);
+            Assert.Equal(12f, saved.Room.Width);
+        }
+
+        [Fact]
+        public void ExportWritesTheCsvWhereTheDialogSays()
+        {
+            frmMain form = NewProject("rdoBasic");
+            Get<TextBox>(form, "txtProjectName_Main").Text = "Hall";
+            string path = Path.Combine(Path.GetTempPath(), "cissca_export.csv");
+            SaveFileTo(path, () => TestSupport.Click(form, "mnuExport_Click", "mnuExport"));
+            Assert.Contains("Project Name,Hall", File.ReadAllLines(path));
         }
 
         [Fact]
