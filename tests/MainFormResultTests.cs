@@ -1,9 +1,7 @@
 using System;
-using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Cissca.Win;
 using CisscaLogic;
@@ -15,23 +13,27 @@ namespace Cissca.Tests
     /// <summary>CONFIRM editing with undo, the FINISH result and the report, through frmMain's handlers.</summary>
     public class MainFormResultTests
     {
-        /// <summary>NEW with the defaults (AUTO: ceiling speakers only), then NEXT up to CONFIRM.</summary>
+        /// <summary>NEW in AUTO with the defaults (ceiling speakers only), then NEXT up to CONFIRM.</summary>
         static frmMain NewProjectAtConfirm()
         {
-            UsePlatform();
-            var form = new frmMain();
-            Click(form, "btnNew_Click", "btnNew");
-            Click(form, "btnDecision_Init_Click", "btnDecision_Init");
+            frmMain form = NewProject("rdoAuto");
             foreach (string input in new[] { "inpRoom", "inpSpeaker", "inpApplication" })
             {
-                Click(form, input + "_Next_Click", input + "_Next");
+                Next(form, input);
             }
             return form;
         }
 
-        static Project ProjectOf(frmMain form) => Get<CisscaData>(form, "_cisscaData").Project;
+        /// <summary>CONFIRM, RESULT, then REPORT.</summary>
+        static frmMain NewProjectAtReport()
+        {
+            frmMain form = NewProjectAtConfirm();
+            Click(form, "inpConfirm_Result_Click", "inpConfirm_Result");
+            Click(form, "inpFinish_Report_Click", "inpFinish_Report");
+            return form;
+        }
 
-        static string Text(frmMain form, string tag) => Get<Cissca.Resources.Resources>(form, "_Resources").GetString(tag);
+        static CheckBox Box(frmMain form, string name) => Get<CheckBox>(form, "resReport_" + name);
 
         static Vector3 FirstCeiling(frmMain form) => ProjectOf(form).Speaker.CeilingSpeaker.Groups[0].Speakers[0].GlobalPos;
 
@@ -40,28 +42,6 @@ namespace Cissca.Tests
         {
             FirstCeiling(form).X += dx;
             Click(form, view + "_SpeakerOperationComplete", view);
-        }
-
-        /// <summary>Runs the action and closes the message box it shows, returning its text.</summary>
-        static string MessageOf(Action action)
-        {
-            string text = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form box in new ArrayList(System.Windows.Forms.Application.OpenForms))
-                {
-                    FieldInfo field = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (field != null)
-                    {
-                        text = (string)field.GetValue(box);
-                        box.Close();
-                    }
-                }
-            };
-            timer.Start();
-            try { action(); } finally { timer.Dispose(); }
-            return text;
         }
 
         [Fact]
@@ -96,7 +76,7 @@ namespace Cissca.Tests
             Assert.Equal(new[] { true, false, false }, new[] { project.IsCeilingManual, project.IsSurfaceManual, project.IsSubwooferManual });
             Assert.Equal(3, Get<int>(Get<object>(form, "_Undo"), "Count"));
             Assert.True(Get<CisscaButton>(form, "resSpeaker_2_Undo").CisscaEnabled);
-            Assert.Equal(Text(form, "Manual"), Get<CisscaButton>(form, "resSpeaker_2_CeilingSpacing").Text);
+            Assert.Equal(Resource(form, "Manual"), Text(form, "resSpeaker_2_CeilingSpacing"));
             Assert.Contains(project.GenerateCsvRecords(), record => record.Contains("Speaker Spacing: Manual"));
         }
 
@@ -137,9 +117,9 @@ namespace Cissca.Tests
             Call(form, "SettingToolImages", true);
 
             Click(form, "resSpeaker_2_ImageTools_View_Click", "resSpeaker_2_ImageTools_View");
-            Assert.Equal(new object[] { false, Text(form, "VIEW") }, new object[] { plan.ImageVisible, view.Text });
+            Assert.Equal(new object[] { false, Resource(form, "VIEW") }, new object[] { plan.ImageVisible, view.Text });
             Click(form, "resSpeaker_2_ImageTools_View_Click", "resSpeaker_2_ImageTools_View");
-            Assert.Equal(new object[] { true, Text(form, "VIEWOFF") }, new object[] { plan.ImageVisible, view.Text });
+            Assert.Equal(new object[] { true, Resource(form, "VIEWOFF") }, new object[] { plan.ImageVisible, view.Text });
 
             Click(form, "resSpeaker_2_ImageTools_Delete_Click", "resSpeaker_2_ImageTools_Delete");
             Assert.Null(plan.BackImage);
@@ -156,12 +136,12 @@ namespace Cissca.Tests
             Project project = ProjectOf(form);
             SPLScale[] scale = project.Finish.SPLData.SPLScale;
             var bar = Get<CisscaSPLBar>(form, "resFinish_SPLBar");
-            Assert.Equal("FINISH", Get<clsSteps>(form, "_Steps").CurrentStep.Item.ID);
+            Assert.Equal("FINISH", Steps(form).CurrentStep.Item.ID);
             Assert.Same(project.Finish.SPLImage.image, Get<CisscaSetting1>(form, "resFinish_CisscaSetting1").BackImage);
             Assert.Equal(scale.Take(5).Select(band => (int)Math.Round(band.Min)), bar.DisplayValues);
             Assert.Equal(project.Application.Models[project.Application.IndexOfApplicationId(project.Application.ApplicationId)].TargetSPL, bar.TargetSPL);
-            Assert.Equal(scale[0].Min.ToString("0") + " -    ", Get<CisscaButton>(form, "resFinish_SPL_1").Text);
-            Assert.EndsWith(Text(form, "dB"), Get<CisscaButton>(form, "resFinish_SPL_Result").Text);
+            Assert.Equal(scale[0].Min.ToString("0") + " -    ", Text(form, "resFinish_SPL_1"));
+            Assert.EndsWith(Resource(form, "dB"), Text(form, "resFinish_SPL_Result"));
         }
 
         [Fact]
@@ -190,7 +170,7 @@ namespace Cissca.Tests
 
             Get<ComboBox>(form, "inpFinish_Frequency").SelectedIndex = 1;
             Assert.Equal(project.Speaker.FrequencyModels[1].ModelId, project.Speaker.TargetFrequencyIdForSimulation);
-            Assert.Equal(Text(form, "Nothing"), Get<CisscaButton>(form, "resFinish_SPL_Result").Text);
+            Assert.Equal(Resource(form, "Nothing"), Text(form, "resFinish_SPL_Result"));
             Assert.Equal(3, simulations);
         }
 
@@ -205,7 +185,7 @@ namespace Cissca.Tests
             var amp = (CisscaData.ComboboxItem)amps.SelectedItem;
             Assert.Equal(amp.ID, project.Amplifier.AmplifierId);
 
-            string help = MessageOf(() => Click(form, "inpFinish_Amp_Help_Click", "inpFinish_Amp_Help"));
+            string help = Message(() => Click(form, "inpFinish_Amp_Help_Click", "inpFinish_Amp_Help"));
             Assert.EndsWith(amp.Text + " X " + project.GetAmplifierTotal(amp.Text).count, help);
             Assert.StartsWith(project.Speaker.CeilingSpeaker.CurrentModel.ModelName, help);
         }
@@ -213,44 +193,45 @@ namespace Cissca.Tests
         [Fact]
         public void ReportPanelKeepsTheAllBoxesConsistent()
         {
-            frmMain form = NewProjectAtConfirm();
-            Click(form, "inpConfirm_Result_Click", "inpConfirm_Result");
-            Click(form, "inpFinish_Report_Click", "inpFinish_Report");
-            CheckBox Box(string name) => Get<CheckBox>(form, "resReport_" + name);
+            frmMain form = NewProjectAtReport();
             string[] pdf = { "PDF_All", "PDF_SpeakerSet", "PDF_SpeakerLayout", "PDF_SPL_All", "PDF_SPL_1", "PDF_SPL_3", "PDF_SPL_5" };
-            Assert.All(pdf, name => Assert.True(Box(name).Checked));
+            Assert.All(pdf, name => Assert.True(Box(form, name).Checked));
 
-            Box("PDF_SPL_3").Checked = false;
-            Assert.Equal(new[] { false, true, false, true, true }, new[] { "PDF_All", "PDF_SpeakerSet", "PDF_SPL_All", "PDF_SPL_1", "PDF_SPL_5" }.Select(name => Box(name).Checked));
-            Box("PDF_SPL_3").Checked = true;
-            Assert.All(pdf, name => Assert.True(Box(name).Checked));
-            Box("JPG_SPL_All").Checked = true;
-            Assert.True(Box("JPG_SPL_4").Checked);
+            Box(form, "PDF_SPL_3").Checked = false;
+            Assert.Equal(new[] { false, true, false, true, true }, new[] { "PDF_All", "PDF_SpeakerSet", "PDF_SPL_All", "PDF_SPL_1", "PDF_SPL_5" }.Select(name => Box(form, name).Checked));
+            Box(form, "PDF_SPL_3").Checked = true;
+            Assert.All(pdf, name => Assert.True(Box(form, name).Checked));
+            Box(form, "JPG_SPL_All").Checked = true;
+            Assert.True(Box(form, "JPG_SPL_4").Checked);
 
             Click(form, "resReport_Clear_Click", "resReport_Clear");
-            Assert.All(pdf.Concat(new[] { "JPG_SPL_All", "JPG_SPL_4" }), name => Assert.False(Box(name).Checked));
+            Assert.All(pdf.Concat(new[] { "JPG_SPL_All", "JPG_SPL_4" }), name => Assert.False(Box(form, name).Checked));
         }
 
         [Fact]
         public void ReportWritesThePdfAndTheChosenJpegsOrSaysItCannot()
         {
-            frmMain form = NewProjectAtConfirm();
-            Click(form, "inpConfirm_Result_Click", "inpConfirm_Result");
-            Click(form, "inpFinish_Report_Click", "inpFinish_Report");
-            Get<CheckBox>(form, "resReport_JPG_SpeakerLayout").Checked = true;
-            Get<CheckBox>(form, "resReport_JPG_SPL_1").Checked = true;
+            frmMain form = NewProjectAtReport();
+            Box(form, "JPG_SpeakerLayout").Checked = true;
+            Box(form, "JPG_SPL_1").Checked = true;
             string folder = Path.Combine(Path.GetTempPath(), "cissca_report");
             Directory.CreateDirectory(folder);
             string path = Path.Combine(folder, "room.pdf");
             File.Delete(path);
 
-            Assert.Equal(Text(form, "Report_completed"), MessageOf(() => Call(form, "WriteReportFile", path, ProjectOf(form))));
+            Assert.Equal(Resource(form, "Report_completed"), Message(() => Call(form, "WriteReportFile", path, ProjectOf(form))));
             Assert.StartsWith("%PDF", File.ReadAllText(path));
             Assert.All(new[] { "room_layout1.jpg", "room_layout2.jpg", "room_spl1.jpg" }, name => Assert.True(File.Exists(Path.Combine(folder, name))));
             Assert.False(File.Exists(Path.Combine(folder, "room_spl2.jpg")));
 
             string missing = Path.Combine(folder, "missing", "room.pdf");
-            Assert.Equal(Text(form, "ReportFile_WriteError"), MessageOf(() => Call(form, "WriteReportFile", missing, ProjectOf(form))));
+            Assert.Equal(Resource(form, "ReportFile_WriteError"), Message(() => Call(form, "WriteReportFile", missing, ProjectOf(form))));
+
+            // With no section ticked the report completes but writes no PDF (a harmless slip, kept).
+            Click(form, "resReport_Clear_Click", "resReport_Clear");
+            string none = Path.Combine(folder, "none.pdf");
+            File.Delete(none);
+            Assert.Equal(new object[] { Resource(form, "Report_completed"), false }, new object[] { Message(() => Call(form, "WriteReportFile", none, ProjectOf(form))), File.Exists(none) });
         }
     }
 }

@@ -1,11 +1,11 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Cissca.Win;
 using CisscaLogic;
 using Xunit;
+using static Cissca.Tests.TestSupport;
 using Res = Cissca.Resources.Resources;
 
 namespace Cissca.Tests
@@ -13,56 +13,6 @@ namespace Cissca.Tests
     /// <summary>frmMain part 1: the screens, the menu, the project files, the options and the steps.</summary>
     public class MainFormTests
     {
-        static frmMain NewForm()
-        {
-            var form = new frmMain();
-            form.Show();
-            return form;
-        }
-
-        static T Get<T>(frmMain form, string name)
-        {
-            return TestSupport.Get<T>(form, name);
-        }
-
-        static Project ProjectOf(frmMain form)
-        {
-            return Get<CisscaData>(form, "_cisscaData").Project;
-        }
-
-        static clsSteps Steps(frmMain form)
-        {
-            return Get<clsSteps>(form, "_Steps");
-        }
-
-        /// <summary>NEW, the method's radio button, then Decision.</summary>
-        static frmMain NewProject(string method)
-        {
-            frmMain form = NewForm();
-            TestSupport.Click(form, "btnNew_Click", "btnNew");
-            Get<RadioButton>(form, method).Checked = true;
-            TestSupport.Click(form, "btnDecision_Init_Click", "btnDecision_Init");
-            return form;
-        }
-
-        /// <summary>Runs show, which opens a modal dialog; answer gets the dialog, which then closes.</summary>
-        static void AnswerDialog(Action show, Action<Form> answer)
-        {
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (sender, e) =>
-            {
-                Form dialog = System.Windows.Forms.Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
-                if (dialog != null)
-                {
-                    timer.Stop();
-                    answer(dialog);
-                    dialog.Close();
-                }
-            };
-            timer.Start();
-            show();
-        }
-
         /// <summary>Runs show, which opens a save dialog: types the path into its name box, which has the focus, and presses Save.</summary>
         static void SaveFileTo(string path, Action show)
         {
@@ -77,20 +27,20 @@ namespace Cissca.Tests
         [Fact]
         public void StartScreenShowsInTheChosenLanguage()
         {
-            frmMain form = NewForm();
+            frmMain form = NewForm(true);
             Assert.Equal(new[] { true, false, false }, new[] { Get<Panel>(form, "pnlStart").Visible, Get<Panel>(form, "pnlInit").Visible, Get<Panel>(form, "pnlMain").Visible });
 
             Get<Res>(form, "_Resources").Language = Res.LanguageType.Japanese;
-            TestSupport.Call(form, "RefreshForm");
-            Assert.Equal("新規", Get<CisscaButton>(form, "btnNew").Text);
+            Call(form, "RefreshForm");
+            Assert.Equal("新規", Text(form, "btnNew"));
             Assert.Equal(new[] { "天井", "天井" }, new[] { Get<TabPage>(form, "Ceiling").Text, Get<TabPage>(form, "Setting_Ceiling").Text });
         }
 
         [Fact]
         public void NewShowsTheInitScreenWithTheMethodsDescription()
         {
-            frmMain form = NewForm();
-            TestSupport.Click(form, "btnNew_Click", "btnNew");
+            frmMain form = NewForm(true);
+            Click(form, "btnNew_Click", "btnNew");
             Assert.True(Get<Panel>(form, "pnlInit").Visible);
             // the three methods stand side by side
             Assert.InRange(Get<RadioButton>(form, "rdoBasic").Left, Get<RadioButton>(form, "rdoAuto").Right, Get<RadioButton>(form, "rdoAdvanced").Left);
@@ -99,25 +49,25 @@ namespace Cissca.Tests
                 Assert.True(label.Height >= TextRenderer.MeasureText(label.Text, label.Font).Height, label.Name);
 
             Get<RadioButton>(form, "rdoAdvanced").Checked = true;
-            Assert.Equal(Get<Res>(form, "_Resources").GetString("METHOD_DESCRIPTION_ADVANCED"), Get<Label>(form, "lblDecisionValue_Init").Text);
+            Assert.Equal(Resource(form, "METHOD_DESCRIPTION_ADVANCED"), Text(form, "lblDecisionValue_Init"));
             Get<TextBox>(form, "txtMemo_Init").Text = "memo";
-            TestSupport.Click(form, "btnClear_Init_Click", "btnClear_Init");
-            Assert.Equal("", Get<TextBox>(form, "txtMemo_Init").Text);
+            Click(form, "btnClear_Init_Click", "btnClear_Init");
+            Assert.Equal("", Text(form, "txtMemo_Init"));
             Assert.True(Get<RadioButton>(form, "rdoAuto").Checked);
 
-            TestSupport.Click(form, "btnGotoHome_Click", "btnGotoHome");
+            Click(form, "btnGotoHome_Click", "btnGotoHome");
             Assert.True(Get<Panel>(form, "pnlStart").Visible);
         }
 
         [Fact]
         public void DecisionMakesTheProjectAndShowsItsFirstStep()
         {
-            frmMain form = NewForm();
+            frmMain form = NewForm(true);
             Get<Options>(form, "_Options").AuthorName = "Ann";
-            TestSupport.Click(form, "btnNew_Click", "btnNew");
+            Click(form, "btnNew_Click", "btnNew");
             Get<TextBox>(form, "txtProjectName_Init").Text = "Hall";
             Get<RadioButton>(form, "rdoBasic").Checked = true;
-            TestSupport.Click(form, "btnDecision_Init_Click", "btnDecision_Init");
+            Click(form, "btnDecision_Init_Click", "btnDecision_Init");
 
             Project project = ProjectOf(form);
             Assert.Equal(new[] { "Hall", "Ann" }, new[] { project.Name, project.Author });
@@ -131,8 +81,8 @@ namespace Cissca.Tests
         [Fact]
         public void SavedProjectOpensAtItsStepWithItsPicture()
         {
-            frmMain form = NewProject("rdoAdvanced");
-            TestSupport.Click(form, "inpRoom_Next_Click", "inpRoom_Next");
+            frmMain form = NewProject("rdoAdvanced", true);
+            Next(form, "inpRoom");
             ProjectOf(form).IsCeilingManual = true;
             var room = Get<CisscaRoom1>(form, "resRoom_Room1");
             room.BackImage = new Bitmap(40, 20);
@@ -140,11 +90,11 @@ namespace Cissca.Tests
             room.BackImageScale = 0.5f;
             string path = Path.Combine(Path.GetTempPath(), "cissca_main.CISSCA");
             Cis.FileName = path;
-            TestSupport.Click(form, "mnuSave_Click", "mnuSave");
+            Click(form, "mnuSave_Click", "mnuSave");
             Assert.True(File.Exists(Path.ChangeExtension(path, ".png")));
 
-            frmMain other = NewForm();
-            TestSupport.Call(other, "LoadProject", path);
+            frmMain other = NewForm(true);
+            Call(other, "LoadProject", path);
             Assert.Equal("SPEAKER2", Steps(other).CurrentStep.Item.ID);
             Assert.True(Get<CisscaButton>(other, "inpSpeaker2").Visible && ProjectOf(other).IsCeilingManual);
             room = Get<CisscaRoom1>(other, "resRoom_Room1");
@@ -156,11 +106,11 @@ namespace Cissca.Tests
         [Fact]
         public void SaveAsWritesTheProjectWhereTheDialogSays()
         {
-            frmMain form = NewProject("rdoBasic");
+            frmMain form = NewProject("rdoBasic", true);
             Get<TextBox>(form, "txtProjectName_Main").Text = "Hall";
             ProjectOf(form).Room.Width = 12f;
             string path = Path.Combine(Path.GetTempPath(), "cissca_saveas.CISSCA");
-            SaveFileTo(path, () => TestSupport.Click(form, "mnuSaveAs_Click", "mnuSaveAs"));
+            SaveFileTo(path, () => Click(form, "mnuSaveAs_Click", "mnuSaveAs"));
             Project saved = Cis.Load(path);
             Assert.Equal("Hall", saved.Name);
             Assert.Equal(12f, saved.Room.Width);
@@ -169,10 +119,10 @@ namespace Cissca.Tests
         [Fact]
         public void ExportWritesTheCsvWhereTheDialogSays()
         {
-            frmMain form = NewProject("rdoBasic");
+            frmMain form = NewProject("rdoBasic", true);
             Get<TextBox>(form, "txtProjectName_Main").Text = "Hall";
             string path = Path.Combine(Path.GetTempPath(), "cissca_export.csv");
-            SaveFileTo(path, () => TestSupport.Click(form, "mnuExport_Click", "mnuExport"));
+            SaveFileTo(path, () => Click(form, "mnuExport_Click", "mnuExport"));
             Assert.Contains("Project Name,Hall", File.ReadAllLines(path));
         }
 
@@ -181,12 +131,10 @@ namespace Cissca.Tests
         {
             string path = Path.Combine(Path.GetTempPath(), "cissca_newer.CISSCA");
             File.WriteAllText(path, "<CisObject><Version>9.9</Version></CisObject>");
-            frmMain form = NewForm();
+            frmMain form = NewForm(true);
             Get<Options>(form, "_Options").Language = Options.LanguageType.Japanese;
 
-            string shown = null;
-            AnswerDialog(() => TestSupport.Call(form, "LoadProject", path), box => shown = TestSupport.Get<string>(box, "msgbox_text"));
-            Assert.Equal(new VersionException().MessageJa, shown);
+            Assert.Equal(new VersionException().MessageJa, Message(() => Call(form, "LoadProject", path)));
             Assert.True(Get<Panel>(form, "pnlStart").Visible);
             Assert.Null(Steps(form));
         }
@@ -194,13 +142,13 @@ namespace Cissca.Tests
         [Fact]
         public void OptionsTakeTheLanguageAndTheUnit()
         {
-            frmMain form = NewProject("rdoAuto");
-            AnswerDialog(() => TestSupport.Click(form, "mnuOptions_Click", "mnuOptions"), options =>
+            frmMain form = NewProject("rdoAuto", true);
+            AnswerDialog(() => Click(form, "mnuOptions_Click", "mnuOptions"), options =>
             {
-                TestSupport.Click(options, "btnJapanese_Click", "btnJapanese");
-                TestSupport.Click(options, "btnFeet_Click", "btnFeet");
+                Click(options, "btnJapanese_Click", "btnJapanese");
+                Click(options, "btnFeet_Click", "btnFeet");
             });
-            Assert.Equal("新規", Get<CisscaButton>(form, "mnuNew").Text);
+            Assert.Equal("新規", Text(form, "mnuNew"));
             Assert.Equal(Option.Unit.YP, ProjectOf(form).Option.UnitType);
 
             // The Options finalizer saves them for the next forms.
@@ -212,17 +160,15 @@ namespace Cissca.Tests
         [Fact]
         public void HelpShowsTheHelpText()
         {
-            frmMain form = NewForm();
-            string shown = null;
-            AnswerDialog(() => TestSupport.Click(form, "mnuHelp_Click", "mnuHelp"), box => shown = TestSupport.Get<string>(box, "msgbox_text"));
-            Assert.Equal(Get<Res>(form, "_Resources").GetString("HELP_TEXT"), shown);
+            frmMain form = NewForm(true);
+            Assert.Equal(Resource(form, "HELP_TEXT"), Message(() => Click(form, "mnuHelp_Click", "mnuHelp")));
         }
 
         [Fact]
         public void QuitClosesTheForm()
         {
-            frmMain form = NewForm();
-            TestSupport.Click(form, "mnuQuit_Click", "mnuQuit");
+            frmMain form = NewForm(true);
+            Click(form, "mnuQuit_Click", "mnuQuit");
             // Mono posts a quit message on closing, which would end the next test's modal loop.
             System.Windows.Forms.Application.DoEvents();
             Assert.True(form.IsDisposed);
@@ -238,9 +184,9 @@ namespace Cissca.Tests
             System.Windows.Forms.Application.ThreadException += record;
             try
             {
-                NewForm().Close();
-                NewProject("rdoBasic").Close();
-                frmMain feet = NewProject("rdoBasic");
+                NewForm(true).Close();
+                NewProject("rdoBasic", true).Close();
+                frmMain feet = NewProject("rdoBasic", true);
                 ProjectOf(feet).Option.UnitType = Option.Unit.YP;
                 feet.Close();
                 System.Windows.Forms.Application.DoEvents();
@@ -255,7 +201,7 @@ namespace Cissca.Tests
         [Fact]
         public void NameBoxNamesTheProject()
         {
-            frmMain form = NewProject("rdoAuto");
+            frmMain form = NewProject("rdoAuto", true);
             Get<TextBox>(form, "txtProjectName_Main").Text = "Lobby";
             Assert.Equal("Lobby", ProjectOf(form).Name);
         }
@@ -263,8 +209,8 @@ namespace Cissca.Tests
         [Fact]
         public void MethodButtonChangesTheMethodAndItsSteps()
         {
-            frmMain form = NewProject("rdoAuto");
-            TestSupport.Click(form, "btnAdvanced_Main_Click", "btnAdvanced_Main");
+            frmMain form = NewProject("rdoAuto", true);
+            Click(form, "btnAdvanced_Main_Click", "btnAdvanced_Main");
             Assert.Equal(Project.MethodType.Advance, ProjectOf(form).Method);
             Assert.Equal(6, Steps(form).Items.Count);
             Assert.True(Get<CisscaButton>(form, "btnAdvanced_Main").Visible && Get<CisscaButton>(form, "inpRoom").Visible);
@@ -274,12 +220,12 @@ namespace Cissca.Tests
         [Fact]
         public void TilesGoBackOnlyToEnteredSteps()
         {
-            frmMain form = NewProject("rdoAuto");
-            TestSupport.Click(form, "inpRoom_Next_Click", "inpRoom_Next");
-            TestSupport.Click(form, "Item_Click", "itmApplication");
+            frmMain form = NewProject("rdoAuto", true);
+            Next(form, "inpRoom");
+            Click(form, "Item_Click", "itmApplication");
             Assert.Equal("SPEAKER", Steps(form).CurrentStep.Item.ID);
 
-            TestSupport.Click(form, "Item_Click", "itmRoom");
+            Click(form, "Item_Click", "itmRoom");
             Assert.Equal("ROOM", Steps(form).CurrentStep.Item.ID);
             Assert.True(Get<CisscaItemPanel>(form, "itmRoom").Selected && Get<CisscaButton>(form, "inpRoom").Visible);
             Assert.True(Get<CisscaItemPanel>(form, "itmSpeaker").CisscaEnabled && !Get<CisscaItemPanel>(form, "itmApplication").CisscaEnabled);
@@ -291,7 +237,7 @@ namespace Cissca.Tests
         [Fact]
         public void PanelsFollowTheirArea()
         {
-            frmMain form = NewProject("rdoAuto");
+            frmMain form = NewProject("rdoAuto", true);
             Get<FlowLayoutPanel>(form, "pnlInputs").Height = 500;
             Get<FlowLayoutPanel>(form, "pnlResults").Size = new Size(700, 450);
             Assert.Equal(499, Get<CisscaButton>(form, "inpRoom").Height);
@@ -302,10 +248,10 @@ namespace Cissca.Tests
         public void DebugBenchShowsTheSubwooferLayout()
         {
             var bench = new frmDebug();
-            TestSupport.Call(bench, "frmDebug_Load", bench, EventArgs.Empty);
-            SubwooferGenre woofer = TestSupport.Get<CisscaData>(bench, "_cisscaData").Project.Speaker.Subwoofer;
-            Assert.Equal(woofer.LayoutTexts[woofer.LayoutTypeV - 1], TestSupport.Get<ComboBox>(bench, "cmbSubwooferHeight").Text);
-            Assert.Equal(woofer.LayoutTypeH.ToString(), TestSupport.Get<TextBox>(bench, "txtSubwooferPattern").Text);
+            Call(bench, "frmDebug_Load", bench, EventArgs.Empty);
+            SubwooferGenre woofer = ProjectOf(bench).Speaker.Subwoofer;
+            Assert.Equal(woofer.LayoutTexts[woofer.LayoutTypeV - 1], Get<ComboBox>(bench, "cmbSubwooferHeight").Text);
+            Assert.Equal(woofer.LayoutTypeH.ToString(), Get<TextBox>(bench, "txtSubwooferPattern").Text);
         }
     }
 }
