@@ -55,6 +55,8 @@ namespace Cissca.Tests
             p.Speaker.CeilingSpeaker.ModelId = 0;
             p.Update();
             Assert.NotNull(p.Amplifier.Recommended);
+            // and no ceiling speaker stays in the layout
+            Assert.Equal(0, p.CountSpeaker()[0]);
         }
 
         [Fact]

@@ -84,6 +84,12 @@ namespace CisscaLogic
           DensityId = (int)common.Method <= 1 ? 1 : 3;
           PatternId = 1;
         }
+        else if (disabled)
+        {
+          // The engine lays no ceiling speaker at density 0 (none), so a disabled genre keeps
+          // none in the layout.
+          DensityId = 0;
+        }
       }
     }
 
