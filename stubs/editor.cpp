@@ -113,9 +113,10 @@ static int layCeiling(json& d)
     return rc;
 }
 
-// 112: subwoofers at the positions coded in m_iLayoutTypeSW_H (decimal digits 1-9: front,
-// centre, rear by right, centre, left; y = 0 is the front, x = W the right), on the ceiling
-// (V 1) or the floor (V 2; else the model's m_Height decides).
+// 112: subwoofers at the positions coded in m_iLayoutTypeSW_H (decimal digits 1-9, numbered
+// as the UI's map of the plan: 1-3 at the front (y = 0), 4-6 mid-depth, 7-9 at the rear, each
+// three from x = 0 to x = W), on the ceiling (V 1) or the floor (V 2; else the model's
+// m_Height decides).
 static int laySubwoofer(json& d)
 {
     json& eq = d["equipment"];
@@ -133,8 +134,8 @@ static int laySubwoofer(json& d)
         }
         for (int p = 1; p <= 9; p++) {
             if (!used[p]) continue;
-            int row = (p - 1) / 3, col = (p - 1) % 3;
-            double x = col == 0 ? r.W - mx : col == 1 ? r.W / 2 : mx, y = row == 0 ? my : row == 1 ? r.L / 2 : r.L - my;
+            int depth = (p - 1) / 3, across = (p - 1) % 3;
+            double x = mx + (r.W / 2 - mx) * across, y = my + (r.L / 2 - my) * depth;
             spots.push_back({ { x, y, ceiling ? r.H : 0.25 }, ceiling ? Vec{ x, y, r.E } : Vec{ r.W / 2, r.L / 2, r.E } });
         }
     }

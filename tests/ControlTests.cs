@@ -72,6 +72,29 @@ namespace Cissca.Tests
         }
 
         [Fact]
+        public void SectionViewIsToldOfEachDrawingOfThePlan()
+        {
+            CisscaSetting1 view = NewPlan(out Project project);
+            int told = 0;
+            view.SquareSizeChanged += (sender, e) => told++;
+            view.SpeakerPaint();
+            view.SpeakerPaint();
+            Assert.Equal(2, told);
+        }
+
+        [Fact]
+        public void RoomViewWithNoProjectDrawsItsPicture()
+        {
+            var picture = new Bitmap(10, 10);
+            using (Graphics g = Graphics.FromImage(picture))
+                g.Clear(Color.Red);
+            var view = new CisscaRoom1 { Size = new Size(100, 100), BackImage = picture };
+            var image = new Bitmap(100, 100);
+            view.DrawToBitmap(image, new Rectangle(0, 0, 100, 100));
+            Assert.Equal(Color.Red.ToArgb(), image.GetPixel(50, 50).ToArgb());
+        }
+
+        [Fact]
         public void DeleteInEditModeTakesThePickedSpeakerOut()
         {
             CisscaSetting1 view = NewPlan(out Project project);

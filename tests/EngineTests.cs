@@ -77,16 +77,16 @@ namespace Cissca.Tests
             p.Speaker.SurfaceSpeaker.ModelId = 2015;
             p.Speaker.SurfaceSpeaker.LayoutType = 2;
             p.Speaker.Subwoofer.ModelId = 3111;
-            p.Speaker.Subwoofer.LayoutTypeH = 28;
+            p.Speaker.Subwoofer.LayoutTypeH = 19;
             p.Update();
             float w = p.Room.Width, d = p.Room.Depth;
             Assert.Equal(4, p.CountSpeaker()[1]);
             Assert.All(p.Speaker.SurfaceSpeaker.Groups[0].Speakers, s => Assert.True(s.GlobalPos.Y == 0 || s.GlobalPos.Y == d));
-            // positions 2 and 8: front centre and rear centre
-            var sw = p.Speaker.Subwoofer.Groups[0].Speakers.Select(s => s.GlobalPos).ToArray();
+            // positions 1 and 9, as the map beside the plan shows them: front at X = 0, rear at X = W
+            var sw = p.Speaker.Subwoofer.Groups[0].Speakers.Select(s => s.GlobalPos).OrderBy(v => v.Y).ToArray();
             Assert.Equal(2, p.CountSpeaker()[2]);
-            Assert.All(sw, v => Assert.Equal(w / 2, v.X, 2));
-            Assert.True(sw.Min(v => v.Y) < d / 4 && sw.Max(v => v.Y) > d * 3 / 4);
+            Assert.True(sw[0].Y < d / 4 && sw[0].X < w / 4);
+            Assert.True(sw[1].Y > d * 3 / 4 && sw[1].X > w * 3 / 4);
         }
 
         [Fact]

@@ -267,6 +267,7 @@ namespace Cissca.Tests
             Select(f, "inpSetting_Ceiling_PatternList", 1);
             Select(f, "inpSetting_Ceiling_DensityList", 5);
             Assert.Equal(new[] { 2, 5 }, new[] { ProjectOf(f).Speaker.CeilingSpeaker.PatternId, ProjectOf(f).Speaker.CeilingSpeaker.DensityId });
+            Assert.Equal("2.0x Edge-to-Edge / Hexagon", Text(f, "itmSetting_Ceiling_Density") + " / " + Text(f, "itmSetting_Ceiling_Pattern"));
             Select(f, "inpSetting_Surface_PositionList", 1);
             Assert.Equal(1, ProjectOf(f).Speaker.SurfaceSpeaker.LayoutType);
             Assert.False(Get<TextBox>(f, "inpSetting_Surface_Y").Enabled);
@@ -290,7 +291,7 @@ namespace Cissca.Tests
         [Fact]
         public void ApplicationSetsTheIdAndShowsItsTargetSpl()
         {
-            var f = NewProject("rdoAdvanced");
+            var f = NewProject("rdoAdvanced", true);
             Next(f, "inpRoom");
             Next(f, "inpSpeaker2");
             Select(f, "inpApplication_ApplicationList", 4);
@@ -299,6 +300,10 @@ namespace Cissca.Tests
             Select(f, "inpApplication_ApplicationList", 0);
             Assert.Equal(1, ProjectOf(f).Application.ApplicationId);
             Assert.EndsWith("70 dB", Text(f, "inpConfirm_Application"));
+            // the tile is as high as its whole text
+            var tile = Get<Label>(f, "itmApplication_Application");
+            Assert.Equal("Background music (quiet)", tile.Text);
+            Assert.True(tile.Height >= TextRenderer.MeasureText(tile.Text, tile.Font, new Size(tile.Width, 0), TextFormatFlags.WordBreak).Height);
         }
 
         [Fact]

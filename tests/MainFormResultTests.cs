@@ -120,6 +120,8 @@ namespace Cissca.Tests
             Assert.Equal(new object[] { false, Resource(form, "VIEW") }, new object[] { plan.ImageVisible, view.Text });
             Click(form, "resSpeaker_2_ImageTools_View_Click", "resSpeaker_2_ImageTools_View");
             Assert.Equal(new object[] { true, Resource(form, "VIEWOFF") }, new object[] { plan.ImageVisible, view.Text });
+            AnswerDialog(() => Click(form, "mnuOptions_Click", "mnuOptions"), options => { });
+            Assert.Equal(Resource(form, "VIEWOFF"), view.Text);
 
             Click(form, "resSpeaker_2_ImageTools_Delete_Click", "resSpeaker_2_ImageTools_Delete");
             Assert.Null(plan.BackImage);

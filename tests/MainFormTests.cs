@@ -101,6 +101,11 @@ namespace Cissca.Tests
             Assert.Equal(new SizeF(40, 20), room.BackImage.Size);
             Assert.Equal(new PointF(1f, 2f), room.BackImageLocation);
             Assert.Equal(0.5f, room.BackImageScale, 3);
+            // the layout view has it before ROOM is shown; a new project starts without it
+            Assert.Same(room.BackImage, Get<CisscaSetting1>(other, "resSpeaker_2_Setting1").BackImage);
+            Click(other, "btnNew_Click", "btnNew");
+            Click(other, "btnDecision_Init_Click", "btnDecision_Init");
+            Assert.Null(room.BackImage);
         }
 
         [Fact]
@@ -143,6 +148,10 @@ namespace Cissca.Tests
         public void OptionsTakeTheLanguageAndTheUnit()
         {
             frmMain form = NewProject("rdoAuto", true);
+            foreach (string input in new[] { "inpRoom", "inpSpeaker", "inpApplication" })
+            {
+                Next(form, input);
+            }
             AnswerDialog(() => Click(form, "mnuOptions_Click", "mnuOptions"), options =>
             {
                 Click(options, "btnJapanese_Click", "btnJapanese");
@@ -150,6 +159,9 @@ namespace Cissca.Tests
             });
             Assert.Equal("新規", Text(form, "mnuNew"));
             Assert.Equal(Option.Unit.YP, ProjectOf(form).Option.UnitType);
+            // CONFIRM, on the screen, shows the room in feet
+            Assert.EndsWith(Get<CisscaData>(form, "_cisscaData").GetRoomValueString(RoomItems.X, Get<Res>(form, "_Resources")), Text(form, "inpConfirm_RoomX"));
+            Assert.Contains("'", Text(form, "inpConfirm_RoomX"));
 
             // The Options finalizer saves them for the next forms.
             Options options = Get<Options>(form, "_Options");

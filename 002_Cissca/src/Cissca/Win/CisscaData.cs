@@ -354,6 +354,12 @@ namespace Cissca.Win
 				case SettingItems.SurfaceName: return speaker.SurfaceSpeaker.CurrentModel.ModelName;
 				case SettingItems.WooferName: return speaker.Subwoofer.CurrentModel.ModelName;
 				case SettingItems.SurfaceHeight: return FormatLength(speaker.SurfaceSpeaker.Height);
+				case SettingItems.CeilingDensity: return speaker.CeilingSpeaker.DensityTexts[speaker.CeilingSpeaker.DensityId];
+				case SettingItems.CeilingPattern: return speaker.CeilingSpeaker.PatternTexts[speaker.CeilingSpeaker.PatternId - 1];
+				case SettingItems.SurfacePattern: return speaker.SurfaceSpeaker.LayoutTexts[speaker.SurfaceSpeaker.LayoutType];
+				case SettingItems.WooferHeight: return speaker.Subwoofer.LayoutTexts[speaker.Subwoofer.LayoutTypeV - 1];
+				// 置いた台数
+				case SettingItems.WooferPosition: return speaker.Subwoofer.Groups.Length.ToString();
 			}
 			return "";
 		}

@@ -97,6 +97,12 @@ namespace Cissca.Win
 					BackImagePainted?.Invoke(this, EventArgs.Empty);
 				}
 			}
+			else if (_BackImage != null && _ImageVisible)
+			{
+				// 部屋がないときは画像だけを、幅をこのパネルに合わせて左上から描く
+				float w = Width * _BackImageScale;
+				pe.Graphics.DrawImage(_BackImage, _BackImageLocation.X * _SquareSize, _BackImageLocation.Y * _SquareSize, w, w * _BackImage.Height / _BackImage.Width);
+			}
 			base.OnPaint(pe);
 		}
 		#endregion

@@ -31,7 +31,7 @@ namespace Cissca.Win
 		#endregion
 
 		#region イベント
-		/// <summary>部屋に合わせて方眼のサイズが変わった</summary>
+		/// <summary>部屋に合わせて方眼のサイズを決めた(描くたび。断面図はこれで描き直します)</summary>
 		public event EventHandler SquareSizeChanged;
 		#endregion
 
@@ -61,13 +61,12 @@ namespace Cissca.Win
 
 		/// <summary>
 		/// 部屋の奥行きと幅がこのパネルに、高さが断面図に収まる方眼のサイズにします。
+		/// 配置が変わっても方眼のサイズは変わらないことがあるので、毎回知らせます。
 		/// </summary>
 		protected override void SetTargetRect()
 		{
-			if (FitSquareSize(_Room2Height))
-			{
-				SquareSizeChanged?.Invoke(this, EventArgs.Empty);
-			}
+			FitSquareSize(_Room2Height);
+			SquareSizeChanged?.Invoke(this, EventArgs.Empty);
 		}
 
 		/// <summary>

@@ -69,6 +69,8 @@ namespace Cissca.Win
                         {
                         }
                         SettingSpeaker_2Panel(result);
+                        // The View button follows the layout view's picture, whatever reset it before.
+                        SettingToolImages(resRoom_Room1.BackImage != null);
                         break;
                     case "resSpeaker2": SettingSpeaker2Panel(result); break;
                     case "resApplication": SettingApplicationPanel(result); break;

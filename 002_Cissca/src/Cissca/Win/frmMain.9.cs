@@ -232,6 +232,8 @@ namespace Cissca.Win
 
             Cursor = Cursors.WaitCursor;
             CreateCisscaData();
+            // 新しいプロジェクトは背景画像なしで始める
+            DeleteRoomImage();
             _cisscaData.Project.Name = txtProjectName_Init.Text;
             _cisscaData.Project.Memo = txtMemo_Init.Text;
             _cisscaData.Project.Author = _Options.AuthorName;
@@ -342,6 +344,8 @@ namespace Cissca.Win
                 }
                 resRoom_Room1.BackImage = image;
                 resRoom_Room1_ImageScaleChanged(this, EventArgs.Empty);
+                // 配置画面にも、ROOMを表示する前から同じ画像を出す
+                resRoom_Room1_BackImagePainted(this, EventArgs.Empty);
             }
             SetPreviousPath(Path.GetDirectoryName(fileName));
 
@@ -483,6 +487,7 @@ namespace Cissca.Win
         ///</summary>
         private void SettingItemPanel(CisscaItemPanel item, params Label[] labels)
         {
+            item.Tag = labels;
             item.PanelEnableBackColor = CisscaEnv.ItemBackColor;
             item.PanelEnableForeColor = CisscaEnv.ItemForeColor;
             item.TagEnableBackColor = CisscaEnv.ItemTagColor;
@@ -496,12 +501,28 @@ namespace Cissca.Win
             item.HoverPanelForeColor = CisscaEnv.HoverForekColor;
             item.HoverTagBackColor = CisscaEnv.HoverBackColor;
 
+            LayoutItemPanel(item);
+        }
+
+        ///<summary>
+        ///要約ラベルを文字が全部入る高さにして積み、タイルの高さを合わせる
+        ///</summary>
+        private void LayoutItemPanel(CisscaItemPanel item)
+        {
+            Label[] labels = (Label[])item.Tag;
+            // タイルのLoadがまだなら、Loadで並べる
+            if (labels == null)
+            {
+                return;
+            }
+            int width = _pnlItems_tabWidth - item.TagWidth - cIndent;
             int top = 0;
             foreach (Label label in labels)
             {
-                int height = (label == labels[0] ? cTitleLineHight : cItemLineHight);
+                int height = Math.Max(label == labels[0] ? cTitleLineHight : cItemLineHight,
+                    TextRenderer.MeasureText(label.Text, label.Font, new Size(width, 0), TextFormatFlags.WordBreak).Height);
                 label.Location = new Point(item.TagWidth + cIndent, top);
-                label.Size = new Size(_pnlItems_tabWidth - item.TagWidth - cIndent, height);
+                label.Size = new Size(width, height);
                 top += height;
             }
             item.Size = new Size(_pnlItems_tabWidth, top + cIndent);
@@ -596,8 +617,14 @@ namespace Cissca.Win
                     itmSetting_Ceiling_Title.Text = GetItemModelText("CEILING", speaker.CeilingSpeaker);
                     itmSetting_Surface_Title.Text = GetItemModelText("SURFACE", speaker.SurfaceSpeaker);
                     itmSetting_Woofer_Title.Text = GetItemModelText("SUBWOOFER", speaker.Subwoofer);
+                    itmSetting_Ceiling_Density.Text = GetItemSettingText(speaker.CeilingSpeaker, SettingItems.CeilingDensity);
+                    itmSetting_Ceiling_Pattern.Text = GetItemSettingText(speaker.CeilingSpeaker, SettingItems.CeilingPattern);
+                    itmSetting_Surface_Pattern.Text = GetItemSettingText(speaker.SurfaceSpeaker, SettingItems.SurfacePattern);
+                    itmSetting_Woofer_Height.Text = GetItemSettingText(speaker.Subwoofer, SettingItems.WooferHeight);
+                    itmSetting_Woofer_Position.Text = GetItemSettingText(speaker.Subwoofer, SettingItems.WooferPosition);
                     break;
             }
+            LayoutItemPanel(GetItemPanel(step));
         }
 
         ///<summary>
@@ -606,6 +633,14 @@ namespace Cissca.Win
         private string GetItemModelText(string tag, SpeakerGenre genre)
         {
             return _Resources.GetString(tag) + ": " + (genre.IsAvailable && genre.CurrentModel != null ? genre.CurrentModel.ModelName : _Resources.GetString("Nothing"));
+        }
+
+        ///<summary>
+        ///区分の設定値。使わない区分は空
+        ///</summary>
+        private string GetItemSettingText(SpeakerGenre genre, SettingItems item)
+        {
+            return genre.IsAvailable ? _cisscaData.GetSettingValueString(item, _Resources) : "";
         }
 
         #endregion

@@ -730,9 +730,19 @@ namespace Cissca.Win
                     inpFinish_AmpList.Text = _cisscaData.GetAmpValueString(AmpItems.Amp, _Resources);
                     break;
                 //-----------------------------------------------
+                //確認パネル
+                //-----------------------------------------------
+                case "inpConfirm":
+                    // The room, speaker and application texts are written again each time, as
+                    // their steps may not have been shown since the project or its units changed.
+                    SetInputPanelValue("inpRoom");
+                    SetInputPanelValue("inpApplication");
+                    break;
+                //-----------------------------------------------
                 //Finishパネル
                 //-----------------------------------------------
                 case "inpFinish":
+                    SetInputPanelValue("inpApplication");
                     //@@BugID:0000178:2014/02/02
                     inpFinish_Ceiling_Title.Selected = false;
                     if (_cisscaData.Project.Speaker.CeilingSpeaker.IsAvailable)
