@@ -359,7 +359,7 @@ namespace Cissca.Win
 				case SettingItems.SurfacePattern: return speaker.SurfaceSpeaker.LayoutTexts[speaker.SurfaceSpeaker.LayoutType];
 				case SettingItems.WooferHeight: return speaker.Subwoofer.LayoutTexts[speaker.Subwoofer.LayoutTypeV - 1];
 				// 置いた台数
-				case SettingItems.WooferPosition: return speaker.Subwoofer.Groups.Length.ToString();
+				case SettingItems.WooferPosition: return _Project.CountSpeaker()[2].ToString();
 			}
 			return "";
 		}
