@@ -88,6 +88,8 @@ namespace Cissca.Tests
             var room = Get<CisscaRoom1>(f, "resRoom_Room1");
             // IMPORT IMG's file dialog can't be driven: the picture goes where ImportRoomImage puts it
             var picture = new Bitmap(200, 100);
+            using (Graphics g = Graphics.FromImage(picture))
+                g.Clear(Color.Red);
             room.BackImage = picture;
             Call(f, "SettingToolImages", true);
 
@@ -105,6 +107,15 @@ namespace Cissca.Tests
             var layout = Get<CisscaSetting1>(f, "resSpeaker_2_Setting1");
             Assert.Same(picture, layout.BackImage);
             Assert.Equal(new PointF(1, 2), layout.BackImageLocation);
+            // in feet the picture stays on the same metres of the room
+            ProjectOf(f).Option.UnitType = Option.Unit.YP;
+            var drawn = new Bitmap(room.Width, room.Height);
+            room.DrawToBitmap(drawn, new Rectangle(Point.Empty, room.Size));
+            Rectangle target = Get<Rectangle>(room, "_TargetRect");
+            float metre = ProjectOf(f).Option.ToDispSize(1f) * Get<int>(room, "_SquareSize");
+            int y = target.Y + (int)(2.5f * metre);
+            int left = Enumerable.Range(target.X, target.Width).First(x => drawn.GetPixel(x, y).ToArgb() == Color.Red.ToArgb());
+            Assert.InRange(left, target.X + metre - 1, target.X + metre + 1);
 
             string path = Path.Combine(Path.GetTempPath(), "cissca_picture.cis");
             File.Delete(Path.ChangeExtension(path, ".png"));
@@ -118,6 +129,9 @@ namespace Cissca.Tests
             Assert.Null(layout.BackImage);
             Click(f, "mnuSave_Click", "mnuSave");
             Assert.Null(ProjectOf(f).ImportImage);
+            // the picture left beside the file is not the project's
+            Call(f, "LoadProject", path);
+            Assert.Null(room.BackImage);
         }
 
         [Fact]
@@ -217,6 +231,7 @@ namespace Cissca.Tests
             Assert.Equal(2, ProjectOf(f).Speaker.SurfaceSpeaker.LayoutType);
             Assert.Equal(4, ProjectOf(f).Speaker.SurfaceSpeaker.Groups[0].Speakers.Length);
             Assert.Equal(Get<CisscaData>(f, "_cisscaData").GetPatternValueString(PatternItems.SurfaceSpacingX, null), Text(f, "inpPattern_Surface_Spacing_X"));
+            Assert.Equal("Hexagon / Four", Text(f, "itmPattern_Pattern"));
 
             // positions 2 and 8 reach the limit of two: the other seven are disabled
             Assert.Equal(7, DisabledPositions(f, "inpPattern_Woofer_Position_Map"));
@@ -297,13 +312,16 @@ namespace Cissca.Tests
             Select(f, "inpApplication_ApplicationList", 4);
             Assert.Equal(5, ProjectOf(f).Application.ApplicationId);
             Assert.Equal("Live music / 91 dB", Text(f, "inpConfirm_Application"));
+            // the tile line is as high as the text that the label shows: one line, or two
+            var tile = Get<Label>(f, "itmApplication_Application");
+            Select(f, "inpApplication_ApplicationList", 2);
+            int oneLine = tile.GetPreferredSize(Size.Empty).Height;
+            Assert.Equal(oneLine, tile.Height);
             Select(f, "inpApplication_ApplicationList", 0);
             Assert.Equal(1, ProjectOf(f).Application.ApplicationId);
             Assert.EndsWith("70 dB", Text(f, "inpConfirm_Application"));
-            // the tile is as high as its whole text
-            var tile = Get<Label>(f, "itmApplication_Application");
             Assert.Equal("Background music (quiet)", tile.Text);
-            Assert.True(tile.Height >= TextRenderer.MeasureText(tile.Text, tile.Font, new Size(tile.Width, 0), TextFormatFlags.WordBreak).Height);
+            Assert.True(tile.Height > oneLine);
         }
 
         [Fact]

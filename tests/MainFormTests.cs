@@ -88,6 +88,7 @@ namespace Cissca.Tests
             room.BackImage = new Bitmap(40, 20);
             room.BackImageLocation = new PointF(1f, 2f);
             room.BackImageScale = 0.5f;
+            ProjectOf(form).Option.UnitType = Option.Unit.YP;   // saved in feet, the picture's rect in metres
             string path = Path.Combine(Path.GetTempPath(), "cissca_main.CISSCA");
             Cis.FileName = path;
             Click(form, "mnuSave_Click", "mnuSave");

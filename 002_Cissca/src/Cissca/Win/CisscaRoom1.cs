@@ -57,7 +57,7 @@ namespace Cissca.Win
 
 		/// <summary>背景画像(部屋の図面)</summary>
 		public Image BackImage { get { return _BackImage; } set { _BackImage = value; ImageChanged(); } }
-		/// <summary>背景画像の左上の、部屋の左上からの位置(部屋の単位。Xが横、Yが縦)</summary>
+		/// <summary>背景画像の左上の、部屋の左上からの位置(メートル。Xが横、Yが縦)</summary>
 		public PointF BackImageLocation { get { return _BackImageLocation; } set { _BackImageLocation = value; ImageChanged(); } }
 		/// <summary>背景画像の拡大率。1で画像の幅が部屋の奥行きに合います。</summary>
 		public float BackImageScale { get { return _BackImageScale; } set { _BackImageScale = value; ImageChanged(); } }
@@ -136,8 +136,8 @@ namespace Cissca.Win
 		{
 			if (_Dragging)
 			{
-				BackImageLocation = new PointF(_DragLocation.X + (float)(e.X - _DragStart.X) / _SquareSize,
-					_DragLocation.Y + (float)(e.Y - _DragStart.Y) / _SquareSize);
+				BackImageLocation = new PointF(_DragLocation.X + _Project.Option.ToCalcSize((float)(e.X - _DragStart.X) / _SquareSize),
+					_DragLocation.Y + _Project.Option.ToCalcSize((float)(e.Y - _DragStart.Y) / _SquareSize));
 			}
 			base.OnMouseMove(e);
 		}

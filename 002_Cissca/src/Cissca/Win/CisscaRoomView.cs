@@ -116,13 +116,13 @@ namespace Cissca.Win
 		}
 
 		/// <summary>
-		/// 部屋の図面を描く位置と大きさ。locationは部屋の左上からの位置(部屋の単位)、scaleが1で画像の幅が部屋の奥行きに合います。
+		/// 部屋の図面を描く位置と大きさ。locationは部屋の左上からの位置(メートル。表示の単位の方眼に直して描く)、scaleが1で画像の幅が部屋の奥行きに合います。
 		/// </summary>
 		protected RectangleF GetBackImageRect(Image image, PointF location, float scale)
 		{
 			float w = _Project.Room.Depth * scale * _SquareSize;
 			float h = w * image.Height / image.Width;
-			return new RectangleF(_TargetRect.X + location.X * _SquareSize, _TargetRect.Y + location.Y * _SquareSize, w, h);
+			return new RectangleF(_TargetRect.X + _Project.Option.ToDispSize(location.X) * _SquareSize, _TargetRect.Y + _Project.Option.ToDispSize(location.Y) * _SquareSize, w, h);
 		}
 
 		/// <summary>

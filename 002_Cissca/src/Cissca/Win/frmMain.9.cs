@@ -128,7 +128,7 @@ namespace Cissca.Win
         }
 
         ///<summary>
-        ///背景画像（部屋の単位の矩形とともに）とプロジェクトを保存する
+        ///背景画像（メートルの矩形とともに）とプロジェクトを保存する
         ///</summary>
         private void SaveProject(string fileName)
         {
@@ -147,8 +147,8 @@ namespace Cissca.Win
                 {
                     proj.ImportImage = new CLImage(image);
                 }
-                // Scale 1 fits the picture's width to the room depth.
-                float width = proj.Room.Depth * resRoom_Room1.BackImageScale;
+                // Scale 1 fits the picture's width to the room depth, in metres as the room is stored.
+                float width = proj.Option.ToCalcSize(proj.Room.Depth) * resRoom_Room1.BackImageScale;
                 proj.ImportImageRect = new float[] { resRoom_Room1.BackImageLocation.X, resRoom_Room1.BackImageLocation.Y, width, width * image.Height / image.Width };
             }
             Cis.Save(fileName, proj);
@@ -330,18 +330,15 @@ namespace Cissca.Win
             _Steps.LastInputStepPoint = proj.LastStep;
             SetProjManualValue(true);
 
-            // 背景画像は保存した矩形（部屋の単位）の位置と大きさに戻す
+            // 背景画像は保存した矩形（メートル）の位置と大きさに戻す。矩形のないプロジェクトに画像はない
             DeleteRoomImage();
-            if (proj.ImportImage != null)
+            if (proj.ImportImage != null && proj.ImportImageRect != null)
             {
                 Image image = (Image)proj.ImportImage.image;
                 resSpeaker_2_Setting1.ImageVisible = true;
                 SettingToolImages(true);
-                if (proj.ImportImageRect != null)
-                {
-                    resRoom_Room1.BackImageLocation = new PointF(proj.ImportImageRect[0], proj.ImportImageRect[1]);
-                    resRoom_Room1.BackImageScale = proj.ImportImageRect[2] / proj.Room.Depth;
-                }
+                resRoom_Room1.BackImageLocation = new PointF(proj.ImportImageRect[0], proj.ImportImageRect[1]);
+                resRoom_Room1.BackImageScale = proj.ImportImageRect[2] / proj.Option.ToCalcSize(proj.Room.Depth);
                 resRoom_Room1.BackImage = image;
                 resRoom_Room1_ImageScaleChanged(this, EventArgs.Empty);
                 // 配置画面にも、ROOMを表示する前から同じ画像を出す
@@ -520,7 +517,7 @@ namespace Cissca.Win
             foreach (Label label in labels)
             {
                 int height = Math.Max(label == labels[0] ? cTitleLineHight : cItemLineHight,
-                    TextRenderer.MeasureText(label.Text, label.Font, new Size(width, 0), TextFormatFlags.WordBreak).Height);
+                    label.GetPreferredSize(new Size(width, 0)).Height);
                 label.Location = new Point(item.TagWidth + cIndent, top);
                 label.Size = new Size(width, height);
                 top += height;
@@ -611,7 +608,10 @@ namespace Cissca.Win
                     itmApplication_SPL.Text = _cisscaData.GetApplicationValueString(ApplicationItems.SPL, _Resources);
                     break;
                 case "PATTERN":
-                    itmPattern_Pattern.Text = GetItemModelText("CEILING", speaker.CeilingSpeaker);
+                    // 使う区分（天井・壁面）のパターン
+                    string ceiling = GetItemSettingText(speaker.CeilingSpeaker, SettingItems.CeilingPattern);
+                    string surface = GetItemSettingText(speaker.SurfaceSpeaker, SettingItems.SurfacePattern);
+                    itmPattern_Pattern.Text = ceiling + (ceiling != "" && surface != "" ? " / " : "") + surface;
                     break;
                 case "SETTING":
                     itmSetting_Ceiling_Title.Text = GetItemModelText("CEILING", speaker.CeilingSpeaker);
