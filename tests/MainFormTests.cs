@@ -95,7 +95,9 @@ namespace Cissca.Tests
             Assert.True(File.Exists(Path.ChangeExtension(path, ".png")));
 
             frmMain other = NewForm(true);
+            Get<Options>(other, "_Options").Unit = Options.UnitType.Meters;
             Call(other, "LoadProject", path);
+            Assert.Equal(Option.Unit.SI, ProjectOf(other).Option.UnitType);
             Assert.Equal("SPEAKER2", Steps(other).CurrentStep.Item.ID);
             Assert.True(Get<CisscaButton>(other, "inpSpeaker2").Visible && ProjectOf(other).IsCeilingManual);
             room = Get<CisscaRoom1>(other, "resRoom_Room1");
@@ -233,12 +235,17 @@ namespace Cissca.Tests
         [Fact]
         public void TilesGoBackOnlyToEnteredSteps()
         {
-            frmMain form = NewProject("rdoAuto", true);
+            frmMain form = NewProject("rdoBasic", true);
             Next(form, "inpRoom");
             Click(form, "Item_Click", "itmApplication");
             Assert.Equal("SPEAKER", Steps(form).CurrentStep.Item.ID);
 
+            // a type ticked, then a tile: the list is left while SPEAKER is still the step
+            var types = Get<CheckedListBox>(form, "inpSpeaker_CheckTypeList");
+            form.ActiveControl = types;
+            types.SetItemChecked(2, true);
             Click(form, "Item_Click", "itmRoom");
+            Assert.Equal(Resource(form, "CEILING") + " / " + Resource(form, "SUBWOOFER"), Text(form, "itmSpeaker_Type"));
             Assert.Equal("ROOM", Steps(form).CurrentStep.Item.ID);
             Assert.True(Get<CisscaItemPanel>(form, "itmRoom").Selected && Get<CisscaButton>(form, "inpRoom").Visible);
             Assert.True(Get<CisscaItemPanel>(form, "itmSpeaker").CisscaEnabled && !Get<CisscaItemPanel>(form, "itmApplication").CisscaEnabled);

@@ -324,6 +324,8 @@ namespace Cissca.Win
                 Cursor = Cursors.Default;
             }
             _cisscaData.Project = proj;
+            // ファイルの単位と言語で読んだ後は、新規と同じくオプションの単位と言語で表示する
+            SetProjectOption();
 
             _Steps = new clsSteps(proj.Method);
             _Steps.CurrentStepPoint = proj.CurrentStep;
@@ -422,6 +424,8 @@ namespace Cissca.Win
 
         private void Item_Click(object sender, EventArgs e)
         {
+            // NEXTと同じくタイルがフォーカスを取り、今のステップのうちに入力を確定させる
+            ActiveControl = (Control)sender;
             // 入力済みのステップにだけ移る
             for (int i = 0; i < _Steps.Items.Count && i <= _Steps.LastInputStepPoint; i++)
             {
