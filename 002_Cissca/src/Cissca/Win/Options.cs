@@ -161,6 +161,12 @@ namespace Cissca.Win
             {
                 SetDefault();
             }
+
+            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+            {
+                SaveSettings();
+                GC.SuppressFinalize(this);
+            };
         }
 
         /// <summary>
@@ -168,20 +174,32 @@ namespace Cissca.Win
         /// </summary>
         ~Options()
         {
-            //言語
-            Settings.Default["Language"] = (int)Language;
-            //単位
-            Settings.Default["Unit"] = (int)Unit;
-            //SPL
-            Settings.Default["SPL"] = (int)SPL;
-            //著者
-            Settings.Default["AuthorName"] = AuthorName;
-            //保管場所
-            Settings.Default["PreviousPath"] = PreviousPath;
+            SaveSettings();
+        }
 
-            // Saving happens only when the garbage collector finalizes the object, so the timing
-            // is not deterministic.
-            Settings.Default.Save();
+        //設定を保存する
+        private void SaveSettings()
+        {
+            try
+            {
+                //言語
+                Settings.Default["Language"] = (int)Language;
+                //単位
+                Settings.Default["Unit"] = (int)Unit;
+                //SPL
+                Settings.Default["SPL"] = (int)SPL;
+                //著者
+                Settings.Default["AuthorName"] = AuthorName;
+                //保管場所
+                Settings.Default["PreviousPath"] = PreviousPath;
+
+                // Saving happens when the process exits, or earlier if the garbage collector
+                // finalizes the object.
+                Settings.Default.Save();
+            }
+            catch
+            {
+            }
         }
     }
 }
