@@ -483,10 +483,10 @@ namespace CisscaLogic
         {
             int ret = 0;
             //2つのスピーカーが同時に使えて同じインピーダンス値の場合、左にあるスピーカーを選択します
+            string cspk = null;
             foreach (string s in spks)
             {
                 int idx;
-                string cspk = null;
                 //preferable speaker
                 string[] works = CeilingSpeakerSelectTable[Target_dB];
                 idx = Array.IndexOf(works, s);
@@ -510,7 +510,7 @@ namespace CisscaLogic
 
                 if (cspk != null)
                 {
-                    idx = Array.IndexOf(SubwooferSelectTable[cspk], cspk);
+                    idx = Array.IndexOf(SubwooferSelectTable[cspk], s);
                     if (idx >= 0)
                     {
                         ret += idx;
