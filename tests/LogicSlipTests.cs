@@ -70,6 +70,13 @@ namespace Cissca.Tests
         }
 
         [Fact]
+        public void ReportTextKeepsItsCommasAndEqualSigns()
+        {
+            // a memo line as the report script writes it
+            Assert.Equal("Room A, 2F = east", new Rpt.Item("mgnL=2,mgnT=1,size=12,text=Room A, 2F = east").Text);
+        }
+
+        [Fact]
         public void LoTotalAbove384WattsGetsAmplifiersThatSupplyIt()
         {
             Assert.DoesNotContain("MA2120", CLSelection.ExtractAmplifiers(385f));

@@ -210,9 +210,9 @@ namespace CisscaLogic {
             images["result"] = Project.Platform.ResourceImage("Result");
             for (int aa = 0; aa < finishs.Length; aa++) {
                 CLImage image = finishs[aa].SPLImage;
-                // The stored map is the delegate's result. With no delegate set, null is stored
-                // under the key.
-                image = GridCombineProc?.Invoke(image);
+                // The stored map is the delegate's result. With no delegate set, the simulated
+                // image is stored under the key.
+                image = GridCombineProc != null ? GridCombineProc(image) : image;
                 images["spl" + (aa + 1).ToString()] = image;
             }
             //読みやすくするためもう一回生成
@@ -521,7 +521,7 @@ namespace CisscaLogic {
             images["scale"] = Project.Platform.ResourceImage("Scale");
             for (int a = 0; a < finishs.Length; a++) {
                 CLImage image = finishs[a].SPLImage;
-                image = GridCombineProc?.Invoke(image);
+                image = GridCombineProc != null ? GridCombineProc(image) : image;
                 images["spl" + (a + 1).ToString()] = image;
             }
             float y = 0f;
@@ -821,11 +821,17 @@ namespace CisscaLogic {
             }
 
             /// <summary>
-            /// Parses "k=v" pairs split on ','. Pairs without exactly one '=' are dropped, and a
-            /// repeated key keeps its last value.
+            /// Parses "k=v" pairs split on ','. "text=" comes last, and its value runs to the end
+            /// of the line, commas and '=' included. Other pairs without exactly one '=' are
+            /// dropped, and a repeated key keeps its last value.
             /// </summary>
             internal class ValueDictionary : Dictionary<string, string> {
                 public ValueDictionary(string line) {
+                    int textStart = line.IndexOf("text=");
+                    if (textStart >= 0) {
+                        this["text"] = line.Substring(textStart + "text=".Length);
+                        line = line.Substring(0, textStart);
+                    }
                     foreach (string pair in line.Split(",".ToCharArray())) {
                         string[] splited = pair.Split("=".ToCharArray());
                         if (splited.Length == 2) {
