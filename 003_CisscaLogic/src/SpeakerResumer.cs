@@ -76,27 +76,26 @@ namespace CisscaLogic
                 }
             }
 
-            // Applies the speaker change first, because the layout values copied below come from
-            // it.
+            // Applies the speaker change first, so that the layout values written below are not
+            // replaced by it.
             project.UpdateSpecifiedId(Common.ID_EDIT_CHANGE_SPEAKER);
 
             if (sfModelId > 0)
             {
-                // The snapshot is refreshed from the project after the update, not written back
-                // into it.
-                sfDistX = Speaker.SurfaceSpeaker.DistanceX;
-                sfDistY = Speaker.SurfaceSpeaker.DistanceY;
-                sfHeight = Speaker.SurfaceSpeaker.Height;
-                sfPan = Speaker.SurfaceSpeaker.Pan;
-                sfTilt = Speaker.SurfaceSpeaker.Tilt;
-                sfLayout = Speaker.SurfaceSpeaker.LayoutType;
+                // The snapshot is written back into the project after the update.
+                Speaker.SurfaceSpeaker.DistanceX = sfDistX;
+                Speaker.SurfaceSpeaker.DistanceY = sfDistY;
+                Speaker.SurfaceSpeaker.Height = sfHeight;
+                Speaker.SurfaceSpeaker.Pan = sfPan;
+                Speaker.SurfaceSpeaker.Tilt = sfTilt;
+                Speaker.SurfaceSpeaker.LayoutType = sfLayout;
                 project.UpdateSpecifiedId(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
             }
 
             if (swModelId > 0)
             {
-                swLayoutH = Speaker.Subwoofer.LayoutTypeH;
-                swLayoutV = Speaker.Subwoofer.LayoutTypeV;
+                Speaker.Subwoofer.LayoutTypeH = swLayoutH;
+                Speaker.Subwoofer.LayoutTypeV = swLayoutV;
                 // Queues the same layout ID as the surface branch above.
                 project.UpdateSpecifiedId(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
             }
