@@ -3,7 +3,7 @@
 // dllFolderPath is the param folder, dataFolderPath the folder holding catalog.json.
 // 51 writes a default project to dll_json.txt; every other id reads python_json.txt, redoes what
 // the id asks and writes dll_json.txt, always complete, also when it returns an error code.
-// Written from the callers in 003_CisscaLogic (the JSON that Room, Speaker, CL_Speaker and CL_System read).
+// Written from the callers in CisscaLogic (the JSON that Room, Speaker, CL_Speaker and CL_System read).
 #include "engine_common.h"
 #include <vector>
 

@@ -1,5 +1,5 @@
 // Stand-in for the maker's native engine (editor.dll / simulator.dll): the pieces both share.
-// Written from the callers in 003_CisscaLogic (the JSON that Room, Speaker, CL_Speaker and CL_System read).
+// Written from the callers in CisscaLogic (the JSON that Room, Speaker, CL_Speaker and CL_System read).
 // All lengths are metres, angles degrees; the JSON is the one C# exchanges in ParamFolderPath().
 #pragma once
 #include <nlohmann/json.hpp>

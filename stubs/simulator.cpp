@@ -3,7 +3,7 @@
 // 501: the SPL over the room at the listening height, from python_json.txt in the param folder
 // (dllFolderPath), at the frequency misc.IDTargetFreqSim. Writes dll_sim_json.txt and the map
 // as test_SPL2_0.bmp ... test_SPL2_7.bmp, the way Win32Platform.GetSPLImage puts them together.
-// Written from the callers in 003_CisscaLogic (the JSON that Room, Speaker, CL_Speaker and CL_System read).
+// Written from the callers in CisscaLogic (the JSON that Room, Speaker, CL_Speaker and CL_System read).
 #include "engine_common.h"
 #include <cstdint>
 #include <vector>
