@@ -655,7 +655,7 @@ namespace Cissca.Win {
 			this.inpFinish_Amp_Title.Margin = new System.Windows.Forms.Padding(0);
 			this.inpFinish_Amp_Title.Name = "inpFinish_Amp_Title";
 			this.inpFinish_Amp_Title.Size = new System.Drawing.Size(187, cTitleLineHight);
-			this.inpFinish_Amp_Title.TabIndex = cTitleLineHight;
+			this.inpFinish_Amp_Title.TabIndex = 20;
 			this.inpFinish_Amp_Title.Text = "AMP";
 			this.inpFinish_Amp_Title.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.inpFinish_Amp_Title.Visible = false;

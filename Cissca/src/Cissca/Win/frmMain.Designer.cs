@@ -844,7 +844,7 @@ namespace Cissca.Win
             this.resRoom_Panel_2.SelectedImage = null;
             this.resRoom_Panel_2.SelectGroup = null;
             this.resRoom_Panel_2.Size = new System.Drawing.Size(751, 294);
-            this.resRoom_Panel_2.TabIndex = cItemLineHight;
+            this.resRoom_Panel_2.TabIndex = 17;
             this.resRoom_Panel_2.UnSelectedImage = null;
             //
             // resRoom_E_Input_I
@@ -853,7 +853,7 @@ namespace Cissca.Win
             this.resRoom_E_Input_I.Margin = new System.Windows.Forms.Padding(1);
             this.resRoom_E_Input_I.Name = "resRoom_E_Input_I";
             this.resRoom_E_Input_I.Size = new System.Drawing.Size(27, 21);
-            this.resRoom_E_Input_I.TabIndex = cMenuHeight;
+            this.resRoom_E_Input_I.TabIndex = 30;
             this.resRoom_E_Input_I.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.resRoom_E_Input_I.KeyDown += new System.Windows.Forms.KeyEventHandler(this.inpRoom_E_Input_KeyDown);
             this.resRoom_E_Input_I.Validated += new System.EventHandler(this.inpRoom_E_Input_Validated);

@@ -326,7 +326,7 @@ namespace Cissca.Win
             this.resFinish_PER_4.SelectedImage = null;
             this.resFinish_PER_4.SelectGroup = null;
             this.resFinish_PER_4.Size = new System.Drawing.Size(71, 19);
-            this.resFinish_PER_4.TabIndex = cMenuSmallWidth;
+            this.resFinish_PER_4.TabIndex = 75;
             this.resFinish_PER_4.Text = "88 -";
             this.resFinish_PER_4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.resFinish_PER_4.UnSelectedImage = null;

@@ -87,7 +87,7 @@ namespace Cissca.Win
             // start
             pnlStart.Location = new Point(0, 0);
             pnlStart.Size = new Size(cClientWidth, cClientHeight);
-            picCorporateLogo.Location = new Point(cTitleLineHight, 15);
+            picCorporateLogo.Location = new Point(20, 15);
 
             pnlApplication.Location = new Point(0, 280);
             // Tall enough for the 24 pt product name (Mono draws no line that does not fit); it
@@ -464,7 +464,7 @@ namespace Cissca.Win
             inpSetting_Surface_Y_Title.Size = new Size(100, cTitleLineHight);
             inpSetting_Surface_X.Location = new Point(11, 250);
             inpSetting_Surface_X.Size = new Size(60, cTitleLineHight);
-            inpSetting_Surface_X_F.Location = new Point(cItemLineHight, 250);
+            inpSetting_Surface_X_F.Location = new Point(17, 250);
             inpSetting_Surface_X_F.Size = new Size(35, cTitleLineHight);
             inpSetting_Surface_X_I.Location = new Point(57, 250);
             inpSetting_Surface_X_I.Size = new Size(cMenuHeight, cTitleLineHight);
@@ -636,17 +636,17 @@ namespace Cissca.Win
 
             inpFinish_Ceiling_Title.Location = new Point(10, 27);
             inpFinish_Ceiling_Title.Size = new Size(inpFinish_Finish_Panel.Width - cTitleLineHight, 24);
-            inpFinish_Ceiling.Location = new Point(cMenuHeight, 52);
+            inpFinish_Ceiling.Location = new Point(30, 52);
             inpFinish_Ceiling.Size = new Size(inpFinish_Finish_Panel.Width - 35, cTitleLineHight);
 
             inpFinish_Surface_Title.Location = new Point(10, 72);
             inpFinish_Surface_Title.Size = new Size(inpFinish_Finish_Panel.Width - cTitleLineHight, 24);
-            inpFinish_Surface.Location = new Point(cMenuHeight, 97);
+            inpFinish_Surface.Location = new Point(30, 97);
             inpFinish_Surface.Size = new Size(inpFinish_Finish_Panel.Width - 35, cTitleLineHight);
 
             inpFinish_Woofer_Title.Location = new Point(10, 117);
             inpFinish_Woofer_Title.Size = new Size(inpFinish_Finish_Panel.Width - cTitleLineHight, 24);
-            inpFinish_Woofer.Location = new Point(cMenuHeight, 142);
+            inpFinish_Woofer.Location = new Point(30, 142);
             inpFinish_Woofer.Size = new Size(inpFinish_Finish_Panel.Width - 35, cTitleLineHight);
 
             inpFinish_Frequency_Title.Location = new Point(5, 162);
@@ -709,7 +709,7 @@ namespace Cissca.Win
 
             // room
             resRoom_Panel_1.Location = new Point(5, 5);
-            resRoom_X_Title.Location = new Point(cTitleLineHight, 170);
+            resRoom_X_Title.Location = new Point(20, 170);
             resRoom_X_Title.Size = new Size(100, cTitleLineHight);
             // The Back and Input controls are placed 27 and 50 px below the Top of their title, so
             // moving a title moves its controls with it.
@@ -766,7 +766,7 @@ namespace Cissca.Win
             resRoom_E_Input_I.Location = new Point(640, resRoom_E_Title.Top + 50);
             resRoom_E_Input_I.Size = new Size(cMenuHeight, h);
 
-            resRoom_Z_Title.Location = new Point(cTitleLineHight, 80);
+            resRoom_Z_Title.Location = new Point(20, 80);
             resRoom_Z_Title.Size = new Size(100, cTitleLineHight);
             resRoom_Z_Back.Location = new Point(33, resRoom_Z_Title.Top + 27);
             resRoom_Z_Back.Size = new Size(94, 25);
@@ -786,14 +786,14 @@ namespace Cissca.Win
             resSpeaker_Note_2.Location = new Point(22, 260);
             resSpeaker_Note_2.Size = new Size(700, 40);
 
-            resSpeaker_Note_Sep.Location = new Point(cTitleLineHight, 300);
+            resSpeaker_Note_Sep.Location = new Point(20, 300);
             resSpeaker_Note_Sep.Size = new Size(800, 1);
-            resSpeaker_Note_3.Location = new Point(cMenuLargeWidth, 350);
+            resSpeaker_Note_3.Location = new Point(130, 350);
             resSpeaker_Note_3.Size = new Size(610, cMenuLargeWidth);
             resSpeaker_Rich_Image.Location = new Point(26, 350);
             resSpeaker_Rich_Image.Size = new Size(100, 100);
 
-            resSpeaker_Note_4.Location = new Point(cMenuLargeWidth, 465);
+            resSpeaker_Note_4.Location = new Point(130, 465);
             resSpeaker_Note_4.Size = new Size(610, cMenuLargeWidth);
             resSpeaker_Standard_Image.Location = new Point(26, 465);
             resSpeaker_Standard_Image.Size = new Size(100, 100);
@@ -806,7 +806,7 @@ namespace Cissca.Win
             resSpeaker2_Prior.Size = new Size(cMenuHeight, 230);
 
             resSpeaker_2_Panel_1.Location = new Point(5, 5);
-            resSpeaker_2_X_Title.Location = new Point(cTitleLineHight, 210);
+            resSpeaker_2_X_Title.Location = new Point(20, 210);
             resSpeaker_2_X_Title.Size = new Size(100, cTitleLineHight);
             resSpeaker_2_X_Back.Location = new Point(33, resSpeaker_2_X_Title.Top + 27);
             resSpeaker_2_X_Back.Size = new Size(80, 25);
@@ -892,7 +892,7 @@ namespace Cissca.Win
             resSpeaker_2_Revert.Size = new Size(100, cMenuHeight);
             
             resSpeaker_2_Panel_2.Location = new Point(5, 340);
-            resSpeaker_2_Z_Title.Location = new Point(cTitleLineHight, 80);
+            resSpeaker_2_Z_Title.Location = new Point(20, 80);
             resSpeaker_2_Z_Title.Size = new Size(100, cTitleLineHight);
             resSpeaker_2_Z_Back.Location = new Point(33, resSpeaker_2_Z_Title.Top + 27);
             resSpeaker_2_Z_Back.Size = new Size(80, 25);
@@ -906,7 +906,7 @@ namespace Cissca.Win
 
             // finish
             resFinish_panel_1.Location = new Point(5, 5);
-            resFinish_X_Title.Location = new Point(cTitleLineHight, 210);
+            resFinish_X_Title.Location = new Point(20, 210);
             resFinish_X_Title.Size = new Size(100, cTitleLineHight);
             resFinish_X_Back.Location = new Point(33, resFinish_X_Title.Top + 27);
             resFinish_X_Back.Size = new Size(80, 25);
@@ -970,7 +970,7 @@ namespace Cissca.Win
             resFinish_SPLBar.Location = new Point(resFinish_CisscaSetting1.Left + resFinish_CisscaSetting1.Width + 5, 60);
 
             resFinish_panel_2.Location = new Point(8, 591);
-            resFinish_Z_Title.Location = new Point(cTitleLineHight, 80);
+            resFinish_Z_Title.Location = new Point(20, 80);
             resFinish_Z_Title.Size = new Size(100, cTitleLineHight);
             resFinish_Z_Back.Location = new Point(33, resFinish_Z_Title.Top + 27);
             resFinish_Z_Back.Size = new Size(80, 25);

@@ -40,7 +40,7 @@ namespace Cissca.Win
             this.itmSetting_Woofer_Position.Margin = new System.Windows.Forms.Padding(0);
             this.itmSetting_Woofer_Position.Name = "itmSetting_Woofer_Position";
             this.itmSetting_Woofer_Position.Size = new System.Drawing.Size(180, 25);
-            this.itmSetting_Woofer_Position.TabIndex = cItemLineHight;
+            this.itmSetting_Woofer_Position.TabIndex = 17;
             this.itmSetting_Woofer_Position.Text = "POSITION";
             this.itmSetting_Woofer_Position.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 

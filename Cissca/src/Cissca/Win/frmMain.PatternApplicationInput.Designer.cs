@@ -37,7 +37,7 @@ namespace Cissca.Win {
             this.inpPattern_Woofer_Height.Name = "inpPattern_Woofer_Height";
             this.inpPattern_Woofer_Height.ReadOnly = true;
             this.inpPattern_Woofer_Height.Size = new System.Drawing.Size(173, cTitleLineHight);
-            this.inpPattern_Woofer_Height.TabIndex = cMenuHeight;
+            this.inpPattern_Woofer_Height.TabIndex = 30;
             this.inpPattern_Woofer_Height.Text = "Ceiling";
             this.inpPattern_Woofer_Height.TextChanged += new System.EventHandler(this.inpPattern_Woofer_Height_TextChanged);
             // 
@@ -284,7 +284,7 @@ namespace Cissca.Win {
             this.inpPattern_Woofer_Position_4.SelectedImage = null;
             this.inpPattern_Woofer_Position_4.SelectGroup = null;
             this.inpPattern_Woofer_Position_4.Size = new System.Drawing.Size(31, 31);
-            this.inpPattern_Woofer_Position_4.TabIndex = cMenuHeight;
+            this.inpPattern_Woofer_Position_4.TabIndex = 30;
             this.inpPattern_Woofer_Position_4.UnSelectedImage = null;
             this.inpPattern_Woofer_Position_4.Click += new System.EventHandler(this.inpPattern_Woofer_Position_4_Click);
             // 
@@ -405,7 +405,7 @@ namespace Cissca.Win {
             this.inpPattern_Pattern_Title.Margin = new System.Windows.Forms.Padding(0);
             this.inpPattern_Pattern_Title.Name = "inpPattern_Pattern_Title";
             this.inpPattern_Pattern_Title.Size = new System.Drawing.Size(180, cTitleLineHight);
-            this.inpPattern_Pattern_Title.TabIndex = cItemLineHight;
+            this.inpPattern_Pattern_Title.TabIndex = 17;
             this.inpPattern_Pattern_Title.Text = "PATTERN";
             this.inpPattern_Pattern_Title.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
@@ -552,7 +552,7 @@ namespace Cissca.Win {
             this.inpApplication_ApplicationList.Location = new System.Drawing.Point(0, 0);
             this.inpApplication_ApplicationList.Name = "inpApplication_ApplicationList";
             this.inpApplication_ApplicationList.Size = new System.Drawing.Size(189, 23);
-            this.inpApplication_ApplicationList.TabIndex = cItemLineHight;
+            this.inpApplication_ApplicationList.TabIndex = 17;
             this.inpApplication_ApplicationList.SelectedIndexChanged += new System.EventHandler(this.inpApplication_ApplicationList_SelectedIndexChanged);
             // 
             // inpApplication_Application_Title

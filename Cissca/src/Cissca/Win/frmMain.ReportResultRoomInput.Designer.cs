@@ -333,7 +333,7 @@ namespace Cissca.Win
 			inpRoom_Title.Margin = new System.Windows.Forms.Padding(0);
 			inpRoom_Title.Name = "inpRoom_Title";
 			inpRoom_Title.Size = new System.Drawing.Size(209, 20);
-			inpRoom_Title.TabIndex = cItemLineHight;
+			inpRoom_Title.TabIndex = 17;
 			inpRoom_Title.Text = "1.ROOM INFO";
 			inpRoom_Title.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			inpRoom_FeetPanel.BackColor = System.Drawing.Color.White;

@@ -36,7 +36,7 @@ namespace Cissca.Win {
             this.resRoom_Z_Back.SelectedImage = null;
             this.resRoom_Z_Back.SelectGroup = null;
             this.resRoom_Z_Back.Size = new System.Drawing.Size(cMenuSmallWidth, cTitleLineHight);
-            this.resRoom_Z_Back.TabIndex = cTitleLineHight;
+            this.resRoom_Z_Back.TabIndex = 20;
             this.resRoom_Z_Back.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.resRoom_Z_Back.UnSelectedImage = null;
             this.resRoom_Z_Title.BackColor = System.Drawing.Color.Transparent;
@@ -208,7 +208,7 @@ namespace Cissca.Win {
             this.resRoom_ImageTools.Location = new System.Drawing.Point(526, 0);
             this.resRoom_ImageTools.Name = "resRoom_ImageTools";
             this.resRoom_ImageTools.Size = new System.Drawing.Size(159, 160);
-            this.resRoom_ImageTools.TabIndex = cTitleLineHight;
+            this.resRoom_ImageTools.TabIndex = 20;
             this.resRoom_ImageTools_Scale_Title.AllUnSelectedPermit = false;
             this.resRoom_ImageTools_Scale_Title.BackColor = System.Drawing.Color.Transparent;
             this.resRoom_ImageTools_Scale_Title.ButtonDisableBackColor = System.Drawing.Color.White;
@@ -426,7 +426,7 @@ namespace Cissca.Win {
             this.resRoom_X_Title.Location = new System.Drawing.Point(0, 0);
             this.resRoom_X_Title.Name = "resRoom_X_Title";
             this.resRoom_X_Title.Size = new System.Drawing.Size(100, cTitleLineHight);
-            this.resRoom_X_Title.TabIndex = cItemLineHight;
+            this.resRoom_X_Title.TabIndex = 17;
             this.resRoom_X_Title.Text = "Room Width";
             this.resRoom_X_Title.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.resRoom_Y_Back.AllUnSelectedPermit = false;
@@ -496,7 +496,7 @@ namespace Cissca.Win {
             this.resRoom_X_F_Unit.Location = new System.Drawing.Point(0, 0);
             this.resRoom_X_F_Unit.Name = "resRoom_X_F_Unit";
             this.resRoom_X_F_Unit.Size = new System.Drawing.Size(10, 15);
-            this.resRoom_X_F_Unit.TabIndex = cMenuHeight;
+            this.resRoom_X_F_Unit.TabIndex = 30;
             this.resRoom_X_F_Unit.Text = "\'";
             this.resRoom_X_F_Unit.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.resRoom_Y_F_Unit.AutoSize = true;

@@ -62,7 +62,7 @@ namespace Cissca.Win
             this.inpSpeaker2_SurfaceList.Location = new System.Drawing.Point(7, 254);
             this.inpSpeaker2_SurfaceList.Name = "inpSpeaker2_SurfaceList";
             this.inpSpeaker2_SurfaceList.Size = new System.Drawing.Size(189, 23);
-            this.inpSpeaker2_SurfaceList.TabIndex = cTitleLineHight;
+            this.inpSpeaker2_SurfaceList.TabIndex = 20;
             this.inpSpeaker2_SurfaceList.SelectedIndexChanged += new System.EventHandler(this.inpSpeaker2_SurfaceList_SelectedIndexChanged);
             this.inpSpeaker2_SurfaceList.Enter += new System.EventHandler(this.inpSpeaker2_SurfaceList_Enter);
             // 
@@ -125,7 +125,7 @@ namespace Cissca.Win
             this.inpSpeaker2_CeilingList.Location = new System.Drawing.Point(12, 316);
             this.inpSpeaker2_CeilingList.Name = "inpSpeaker2_CeilingList";
             this.inpSpeaker2_CeilingList.Size = new System.Drawing.Size(189, 23);
-            this.inpSpeaker2_CeilingList.TabIndex = cItemLineHight;
+            this.inpSpeaker2_CeilingList.TabIndex = 17;
             this.inpSpeaker2_CeilingList.SelectedIndexChanged += new System.EventHandler(this.inpSpeaker2_CeilingList_SelectedIndexChanged);
             this.inpSpeaker2_CeilingList.Enter += new System.EventHandler(this.inpSpeaker2_CeilingList_Enter);
             // 
@@ -679,7 +679,7 @@ namespace Cissca.Win
             this.inpSetting_Surface_X_Title.Location = new System.Drawing.Point(0, 0);
             this.inpSetting_Surface_X_Title.Name = "inpSetting_Surface_X_Title";
             this.inpSetting_Surface_X_Title.Size = new System.Drawing.Size(31, cTitleLineHight);
-            this.inpSetting_Surface_X_Title.TabIndex = cMenuHeight;
+            this.inpSetting_Surface_X_Title.TabIndex = 30;
             this.inpSetting_Surface_X_Title.Text = "x";
             this.inpSetting_Surface_X_Title.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
             // 
@@ -851,7 +851,7 @@ namespace Cissca.Win
             this.inpSetting_Woofer_Position_4.SelectedImage = null;
             this.inpSetting_Woofer_Position_4.SelectGroup = null;
             this.inpSetting_Woofer_Position_4.Size = new System.Drawing.Size(31, 31);
-            this.inpSetting_Woofer_Position_4.TabIndex = cMenuHeight;
+            this.inpSetting_Woofer_Position_4.TabIndex = 30;
             this.inpSetting_Woofer_Position_4.UnSelectedImage = null;
             this.inpSetting_Woofer_Position_4.Click += new System.EventHandler(this.inpSetting_Woofer_Position_4_Click);
             // 

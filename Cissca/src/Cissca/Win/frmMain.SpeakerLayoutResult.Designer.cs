@@ -84,7 +84,7 @@ namespace Cissca.Win
             this.resFinish_Z_Title.Location = new System.Drawing.Point(0, 0);
             this.resFinish_Z_Title.Name = "resFinish_Z_Title";
             this.resFinish_Z_Title.Size = new System.Drawing.Size(103, frmMain.cTitleLineHight);
-            this.resFinish_Z_Title.TabIndex = frmMain.cMenuHeight;
+            this.resFinish_Z_Title.TabIndex = 30;
             this.resFinish_Z_Title.Text = "Ceiling Height";
             this.resFinish_Z_Title.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.resFinish_CisscaSetting2.EarIcon = null;
@@ -182,7 +182,7 @@ namespace Cissca.Win
             this.resSpeaker_2_Panel_2.SelectedImage = null;
             this.resSpeaker_2_Panel_2.SelectGroup = null;
             this.resSpeaker_2_Panel_2.Size = new System.Drawing.Size(751, 245);
-            this.resSpeaker_2_Panel_2.TabIndex = frmMain.cItemLineHight;
+            this.resSpeaker_2_Panel_2.TabIndex = 17;
             this.resSpeaker_2_Panel_2.UnSelectedImage = null;
             this.resSpeaker_2_Setting2.BackColor = System.Drawing.Color.Transparent;
             this.resSpeaker_2_Setting2.EarIcon = null;
@@ -288,7 +288,7 @@ namespace Cissca.Win
             this.resSpeaker_2_Z_Back.SelectedImage = null;
             this.resSpeaker_2_Z_Back.SelectGroup = null;
             this.resSpeaker_2_Z_Back.Size = new System.Drawing.Size(frmMain.cMenuSmallWidth, frmMain.cTitleLineHight);
-            this.resSpeaker_2_Z_Back.TabIndex = frmMain.cTitleLineHight;
+            this.resSpeaker_2_Z_Back.TabIndex = 20;
             this.resSpeaker_2_Z_Back.Text = "m";
             this.resSpeaker_2_Z_Back.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.resSpeaker_2_Z_Back.UnSelectedImage = null;

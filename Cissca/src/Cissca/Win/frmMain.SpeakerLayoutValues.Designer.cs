@@ -108,7 +108,7 @@ void InitializeComponentPart5(){
    this.resSpeaker_2_SurfaceTilt.SelectedImage = null;
    this.resSpeaker_2_SurfaceTilt.SelectGroup = null;
    this.resSpeaker_2_SurfaceTilt.Size = new System.Drawing.Size(99, 19);
-   this.resSpeaker_2_SurfaceTilt.TabIndex = cMenuHeight;
+   this.resSpeaker_2_SurfaceTilt.TabIndex = 30;
    this.resSpeaker_2_SurfaceTilt.Text = "5.0";
    this.resSpeaker_2_SurfaceTilt.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
    this.resSpeaker_2_SurfaceTilt.UnSelectedImage = null;
@@ -588,7 +588,7 @@ void InitializeComponentPart5(){
    this.resSpeaker_2_Surface_Title.SelectedImage = null;
    this.resSpeaker_2_Surface_Title.SelectGroup = null;
    this.resSpeaker_2_Surface_Title.Size = new System.Drawing.Size(151, 19);
-   this.resSpeaker_2_Surface_Title.TabIndex = cTitleLineHight;
+   this.resSpeaker_2_Surface_Title.TabIndex = 20;
    this.resSpeaker_2_Surface_Title.Text = "Surface Mount Speaker";
    this.resSpeaker_2_Surface_Title.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
    this.resSpeaker_2_Surface_Title.UnSelectedImage = null;
@@ -680,7 +680,7 @@ void InitializeComponentPart5(){
    this.resSpeaker_2_X_Title.Location = new System.Drawing.Point(0, 0);
    this.resSpeaker_2_X_Title.Name = "resSpeaker_2_X_Title";
    this.resSpeaker_2_X_Title.Size = new System.Drawing.Size(100, cTitleLineHight);
-   this.resSpeaker_2_X_Title.TabIndex = cItemLineHight;
+   this.resSpeaker_2_X_Title.TabIndex = 17;
    this.resSpeaker_2_X_Title.Text = "Room Width";
    this.resSpeaker_2_X_Title.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
    //
@@ -827,7 +827,7 @@ void InitializeComponentPart5(){
    this.resReport_Clear.SelectedImage = null;
    this.resReport_Clear.SelectGroup = null;
    this.resReport_Clear.Size = new System.Drawing.Size(115, 32);
-   this.resReport_Clear.TabIndex = cTitleLineHight;
+   this.resReport_Clear.TabIndex = 20;
    this.resReport_Clear.Text = "CLEAR";
    this.resReport_Clear.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
    this.resReport_Clear.UnSelectedImage = null;

@@ -498,7 +498,7 @@ namespace Cissca.Win
             this.inpSpeaker_TypeList_Ceiling.Name = "inpSpeaker_TypeList_Ceiling";
             this.inpSpeaker_TypeList_Ceiling.Size = new System.Drawing.Size(190, 23);
 
-            this.inpSpeaker_TypeList_Ceiling.TabIndex = cTitleLineHight;
+            this.inpSpeaker_TypeList_Ceiling.TabIndex = 20;
             this.inpSpeaker_TypeList_Ceiling.Text = "label2";
             this.inpSpeaker_TypeList_Ceiling.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -540,7 +540,7 @@ namespace Cissca.Win
             this.inpSpeaker_CheckTypeList.Name = "inpSpeaker_CheckTypeList";
             this.inpSpeaker_CheckTypeList.Size = new System.Drawing.Size(191, 4);
 
-            this.inpSpeaker_CheckTypeList.TabIndex = cItemLineHight;
+            this.inpSpeaker_CheckTypeList.TabIndex = 17;
             this.inpSpeaker_CheckTypeList.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.inpSpeaker_CheckTypeList_ItemCheck);
             this.inpSpeaker_CheckTypeList.Validated += new System.EventHandler(this.inpSpeaker_CheckTypeList_Validated);
             // 
@@ -757,7 +757,7 @@ namespace Cissca.Win
             this.inpPattern_Ceiling_PatternList.Name = "inpPattern_Ceiling_PatternList";
             this.inpPattern_Ceiling_PatternList.Size = new System.Drawing.Size(175, 22);
 
-            this.inpPattern_Ceiling_PatternList.TabIndex = cTitleLineHight;
+            this.inpPattern_Ceiling_PatternList.TabIndex = 20;
             this.inpPattern_Ceiling_PatternList.SelectedIndexChanged += new System.EventHandler(this.inpPattern_Ceiling_PatternList_SelectedIndexChanged);
             // 
             // inpPattern_Ceiling_Pattern_Title
@@ -898,7 +898,7 @@ namespace Cissca.Win
             this.inpPattern_Surface_Spacing_X_Title.Name = "inpPattern_Surface_Spacing_X_Title";
             this.inpPattern_Surface_Spacing_X_Title.Size = new System.Drawing.Size(31, cTitleLineHight);
 
-            this.inpPattern_Surface_Spacing_X_Title.TabIndex = cMenuHeight;
+            this.inpPattern_Surface_Spacing_X_Title.TabIndex = 30;
             this.inpPattern_Surface_Spacing_X_Title.Text = "X";
             this.inpPattern_Surface_Spacing_X_Title.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
