@@ -819,8 +819,8 @@ namespace CisscaLogic
                 Amplifier.Read();
 
                 JToken misc = common.Json["misc"];
-                Humidity = (float)(float)misc["fHumid"];
-                Temperature = (float)(float)misc["fTemp"];
+                Humidity = (float)misc["fHumid"];
+                Temperature = (float)misc["fTemp"];
             }
         }
 

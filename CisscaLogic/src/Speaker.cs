@@ -147,7 +147,7 @@ namespace CisscaLogic
             }
             set
             {
-                common.Json["misc"]["IDTargetFreqDisp"] = (int)value; // update to projects.cldata  
+                common.Json["misc"]["IDTargetFreqDisp"] = value; // update to projects.cldata  
                 common.QueueRequest(Common.ID_EDIT_CHANGE_TARGETFREQ);  // 特定周波数評価への変更を通知
             }
         }
@@ -161,7 +161,7 @@ namespace CisscaLogic
             }
             set
             {
-                common.Json["misc"]["IDTargetFreqSim"] = (int)value; // update to projects.cldata  
+                common.Json["misc"]["IDTargetFreqSim"] = value; // update to projects.cldata  
                 common.QueueRequest(Common.ID_EDIT_CHANGE_TARGETFREQ);  // 特定周波数評価への変更を通知
             }
         }

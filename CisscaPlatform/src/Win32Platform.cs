@@ -181,7 +181,7 @@ namespace CisscaPlatform
 				image.Dispose();
 			}
 			gr.Dispose();
-			return new CLImage(imageAll as Image);
+			return new CLImage(imageAll);
 		}
 
 		void IPlatform.PutPdf(string pdfPath, CLImage[] pageImages)
