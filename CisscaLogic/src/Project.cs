@@ -289,9 +289,8 @@ namespace CisscaLogic
 
             for (int i = 0; i < 5; i++)
             {
-                int j = i;
                 // *** シミュレーションを行う
-                Speaker.TargetFrequencyIdForDisplay = Speaker.TargetFrequencyIdForSimulation = Speaker.FrequencyModels[j].ModelId;
+                Speaker.TargetFrequencyIdForDisplay = Speaker.TargetFrequencyIdForSimulation = Speaker.FrequencyModels[i].ModelId;
 
                 ExportJson();  // JSONを出力
 
@@ -613,9 +612,7 @@ namespace CisscaLogic
                 // The fractional foot is turned into inches: fraction × 100 × 0.12 equals fraction
                 // × 12, rounded. For example, 10.5 gives 10' 6". formatString is used only for SI.
                 int f = (int)value;
-                int i = 0;
-
-                i = (int)(Math.Round((value - f) * 100f * 0.12));
+                int i = (int)(Math.Round((value - f) * 100f * 0.12));
                 // 12 inches carry into the feet: 3.97 gives 4' 0".
                 if (i == 12) { f++; i = 0; }
                 s = f.ToString() + "' " + i.ToString() + "\"";

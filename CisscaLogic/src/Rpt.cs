@@ -180,8 +180,7 @@ namespace CisscaLogic {
                 result = value.ToString(formatString) + " m";
             } else {
                 int feet = (int) value;
-                int inch = 0;
-                inch = (int)Math.Round(( ( ( value - feet ) * 100 ) * 0.12 ));
+                int inch = (int)Math.Round(( ( ( value - feet ) * 100 ) * 0.12 ));
                 if (inch == 12) { feet++; inch = 0; }
                 result = feet.ToString() + "' " + inch.ToString() + "\"";
             }

@@ -115,8 +115,7 @@ namespace CisscaLogic
             get
             {
                 // Index into ImpedanceTexts: 0 is "Hi-Z" and 1 is "Lo-Z".
-                int index = (IsHiImpedance) ? 0 : 1;
-                return index;
+                return (IsHiImpedance) ? 0 : 1;
             }
         }
 
@@ -127,8 +126,7 @@ namespace CisscaLogic
             {
                 // DensityId 1 or 2 maps to index 0 and 3 or above to index 1; the setter writes
                 // only 1 or 3.
-                int index = (CeilingSpeaker.DensityId < 3) ? 0 : 1;
-                return index;
+                return (CeilingSpeaker.DensityId < 3) ? 0 : 1;
             }
             set
             {
@@ -142,8 +140,7 @@ namespace CisscaLogic
         {
             get
             {
-                int id = (int)common.Json["misc"]["IDTargetFreqDisp"];
-                return id;
+                return (int)common.Json["misc"]["IDTargetFreqDisp"];
             }
             set
             {
@@ -156,8 +153,7 @@ namespace CisscaLogic
         {
             get
             {
-                int id = (int)common.Json["misc"]["IDTargetFreqSim"];
-                return id;
+                return (int)common.Json["misc"]["IDTargetFreqSim"];
             }
             set
             {

@@ -205,8 +205,7 @@ namespace CisscaLogic
         {
             get
             {
-                int index = (IsHiImpedance) ? 0 : 1;
-                return index;
+                return (IsHiImpedance) ? 0 : 1;
             }
         }
     }

@@ -119,8 +119,7 @@ namespace Cissca.Win
 				return wSpekerInfo;
 			}
 
-			wSpekerInfo = this._UndoList.Last<UndoDetail>().SpeakerInfo ;
-			return wSpekerInfo;
+			return this._UndoList.Last<UndoDetail>().SpeakerInfo ;
 		}
 
 
