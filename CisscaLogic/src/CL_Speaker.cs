@@ -75,8 +75,8 @@ namespace CisscaLogic
         equip["m_IDSpModel_CeilS"] = model;
         // Queues 103 and then 111 after the model change; density and pattern setters below queue
         // 111 again.
-        common.QueueRequest(103);
-        common.QueueRequest(111);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_SPEAKER);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_CEILS);
         if (first)
         {
           // Method values at or below 1 start with maximum overlap (1); any other method starts
@@ -125,7 +125,7 @@ namespace CisscaLogic
         {
           common.Json["equipment"]["distSps_0"]["spDensity"] = value;
         }
-        common.QueueRequest(111);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_SPDENSITY);
       }
     }
 
@@ -146,7 +146,7 @@ namespace CisscaLogic
         if (Groups.Length != 0)
         {
           common.Json["equipment"]["distSps_0"]["IDLayoutPtn"] = value;
-          common.QueueRequest(111);
+          common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_CEILS);
         }
       }
     }
@@ -257,10 +257,10 @@ namespace CisscaLogic
         if (value <= 0 && (int)equip["surfaceSps_size"] != 0)
         {
           equip["m_iLayoutTypeSurfS"] = 0;
-          common.DequeueSpecifiedRequestId(103);
-          common.QueueRequest(113);
+          common.DequeueSpecifiedRequestId(Common.ID_EDIT_CHANGE_SPEAKER);
+          common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
         }
-        common.QueueRequest(103);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_SPEAKER);
         if (first)
         {
           // LayoutType is set first because its setter throws unless ModelId is already positive,
@@ -296,7 +296,7 @@ namespace CisscaLogic
       {
         // Stored in calculation units; the getter converts back to display units.
         common.Json["equipment"]["m_fSurfSDistance_x"] = common.Option.ToCalcSize(value);
-        common.QueueRequest(113);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
       }
     }
 
@@ -312,7 +312,7 @@ namespace CisscaLogic
       set
       {
         common.Json["equipment"]["m_fSurfSDistance_y"] = common.Option.ToCalcSize(value);
-        common.QueueRequest(113);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
       }
     }
 
@@ -328,7 +328,7 @@ namespace CisscaLogic
       set
       {
         common.Json["equipment"]["m_fSurfSHeight"] = common.Option.ToCalcSize(value);
-        common.QueueRequest(113);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
       }
     }
 
@@ -342,7 +342,7 @@ namespace CisscaLogic
       set
       {
         common.Json["equipment"]["m_fSurfSPan"] = value;
-        common.QueueRequest(113);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
       }
     }
 
@@ -356,7 +356,7 @@ namespace CisscaLogic
       set
       {
         common.Json["equipment"]["m_fSurfSTilt"] = value;
-        common.QueueRequest(113);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
       }
     }
 
@@ -375,7 +375,7 @@ namespace CisscaLogic
           throw new SpeakerProcException();
         }
         common.Json["equipment"]["m_iLayoutTypeSurfS"] = value;
-        common.QueueRequest(113);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
       }
     }
 
@@ -465,10 +465,10 @@ namespace CisscaLogic
         {
           equip["m_iLayoutTypeSW_H"] = 0;
           equip["m_iLayoutTypeSW_V"] = 0;
-          common.DequeueSpecifiedRequestId(103);
-          common.QueueRequest(112);
+          common.DequeueSpecifiedRequestId(Common.ID_EDIT_CHANGE_SPEAKER);
+          common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_SW);
         }
-        common.QueueRequest(103);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_SPEAKER);
         if (first)
         {
           // Set after the model is stored; the layout setters throw while ModelId is not positive.
@@ -501,7 +501,7 @@ namespace CisscaLogic
           throw new SpeakerProcException();
         }
         common.Json["equipment"]["m_iLayoutTypeSW_H"] = value;
-        common.QueueRequest(112);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_SW);
       }
     }
 
@@ -519,7 +519,7 @@ namespace CisscaLogic
           throw new SpeakerProcException();
         }
         common.Json["equipment"]["m_iLayoutTypeSW_V"] = value;
-        common.QueueRequest(112);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_SW);
       }
     }
 

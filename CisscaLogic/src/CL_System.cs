@@ -22,8 +22,8 @@ namespace CisscaLogic
       {
         // Changing the application queues 102 and 111 and marks the recommendation as changed.
         common.Json["misc"]["IDApplication"] = value;
-        common.QueueRequest(102);
-        common.QueueRequest(111);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_APPLICATION);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_CEILS);
         common.RecomPropertyChanged = true;
       }
     }
@@ -132,7 +132,7 @@ namespace CisscaLogic
       set
       {
         common.Json["misc"]["m_fAmpMargin"] = value;
-        common.QueueRequest(121);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_AMPMARGIN);
       }
     }
 
@@ -231,7 +231,7 @@ namespace CisscaLogic
       set
       {
         SetTapValue(value);
-        common.QueueRequest(104);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_SPEAKER_TAP);
       }
     }
 
@@ -244,7 +244,7 @@ namespace CisscaLogic
       set
       {
         SetEnabledValue(value);
-        common.QueueRequest(104);
+        common.QueueRequest(Common.ID_EDIT_CHANGE_SPEAKER_TAP);
       }
     }
 

@@ -121,7 +121,7 @@ namespace CisscaLogic
 
             // Request 111 is queued because the mode change above needs a further engine pass
             // before the state is consistent.
-            common.QueueRequest(111); // モード変更で更に更新が必要
+            common.QueueRequest(Common.ID_EDIT_CHANGE_LAYOUT_CEILS); // モード変更で更に更新が必要
             Update();
         }
 
@@ -194,7 +194,7 @@ namespace CisscaLogic
                 Platform.Debug("EditFunc:" + requestId.ToString());
                 ResultProc(Platform.EditFunc(requestId, paramFolder, dataFolder, 0));       // task-dllのEditFuncを呼ぶ
                 // keepOrg is true only for request 104, the same rule Update applies.
-                ImportJson(false, requestId == 104);                                        // JSONを読み込み
+                ImportJson(false, requestId == Common.ID_EDIT_CHANGE_SPEAKER_TAP);                                        // JSONを読み込み
             }
         }
 
@@ -220,7 +220,7 @@ namespace CisscaLogic
 
                 // For request 102 the speaker state is captured before the engine call and put
                 // back after the re-import, because the import would otherwise overwrite it.
-                if (requestId == 102) {
+                if (requestId == Common.ID_EDIT_CHANGE_APPLICATION) {
                     sprm = new SpeakerResumer(this); //** リサウンド時のスピーカ情報を覚えておく
                 }
 
@@ -239,7 +239,7 @@ namespace CisscaLogic
                     resultException = e;
                 }
 
-                ImportJson(false, requestId == 104);                                // JSONを読み込み
+                ImportJson(false, requestId == Common.ID_EDIT_CHANGE_SPEAKER_TAP);                                // JSONを読み込み
 
                 if (sprm != null) {
                     sprm.Resume(this); //** リサウンド時にスピーカ情報を変更する
@@ -267,8 +267,8 @@ namespace CisscaLogic
 
             ExportJson();  // JSONを出力
 
-            Platform.Debug("SimuFunc:" + (501).ToString());
-            ResultProc(Platform.SimuFunc(501, paramFolder, dataFolder));  // task-dllのSimuFuncを呼ぶ
+            Platform.Debug("SimuFunc:" + Common.ID_SIM_CALC_SPL_ALL.ToString());
+            ResultProc(Platform.SimuFunc(Common.ID_SIM_CALC_SPL_ALL, paramFolder, dataFolder));  // task-dllのSimuFuncを呼ぶ
 
             ImportJson(true, false);           // シミュレーション結果用のJSONを読み込み
 
@@ -294,8 +294,8 @@ namespace CisscaLogic
 
                 ExportJson();  // JSONを出力
 
-                Platform.Debug("SimuFunc:" + (501).ToString());
-                ResultProc(Platform.SimuFunc(501, paramFolder, dataFolder));  // task-dllのSimuFuncを呼ぶ
+                Platform.Debug("SimuFunc:" + Common.ID_SIM_CALC_SPL_ALL.ToString());
+                ResultProc(Platform.SimuFunc(Common.ID_SIM_CALC_SPL_ALL, paramFolder, dataFolder));  // task-dllのSimuFuncを呼ぶ
 
                 ImportJson(true, false);              // シミュレーション結果用のJSONを読み込み
 
@@ -311,8 +311,8 @@ namespace CisscaLogic
 
             ExportJson();  // JSONを出力
 
-            Platform.Debug("SimuFunc:" + (501).ToString());
-            ResultProc(Platform.SimuFunc(501, paramFolder, dataFolder));  // task-dllのSimuFuncを呼ぶ
+            Platform.Debug("SimuFunc:" + Common.ID_SIM_CALC_SPL_ALL.ToString());
+            ResultProc(Platform.SimuFunc(Common.ID_SIM_CALC_SPL_ALL, paramFolder, dataFolder));  // task-dllのSimuFuncを呼ぶ
 
             ImportJson(true, false);              // シミュレーション結果用のJSONを読み込み
 
@@ -753,17 +753,17 @@ namespace CisscaLogic
             // task-dll側でEditCore()の結果を受け取りProcExceptionをThrowする
             switch (resultCode)
             {
-                case 0:
+                case Common.RET_OK:
                     break;
-                case -101:
+                case Common.RET_NG_ID_WRONG:
                     throw new ProcException(resultCode, "Illegal ID", "IDが不正です");
-                case -103:
+                case Common.RET_NG_LIST_NONE:
                     throw new ProcException(resultCode, "No list", "リストが存在しません");
-                case -104:
+                case Common.RET_NG_SPG_NONE:
                     throw new ProcException(resultCode, "No speaker group", "スピーカーグループが存在しません");
-                case -201:
+                case Common.RET_NG_VALUE_RANGE_OUT:
                     throw new ProcException(resultCode, "Value is out of range", "指定値が範囲外です");
-                case 301:
+                case Common.RET_WARNING_NSP_OVERLIMIT:
                     throw new ProcException(resultCode, "Count of speaker is out of range", "スピーカー数が制限値を超えました");
                 default:
                     throw new ProcException(resultCode, "Unknown error", "不明なエラーです");
