@@ -396,12 +396,12 @@ namespace CisscaLogic
             string[] surfaces = new string[0];
             string[] subwoofers = new string[0];
 
-            if ((speakerType & 1) != 0)
+            if ((speakerType & SpeakerGenre.CeilingType) != 0)
             {//ceiling
                 // Ceiling distance is room height minus ear height. With the defaults this is 3.5
                 // − 1.2 = 2.3 m.
                 ceilings = ExtractCeilingSpeakers(RoomHeight - ListeningHeight);
-                if ((speakerType & 4) != 0 && ceilings.Length > 0)
+                if ((speakerType & SpeakerGenre.SubwooferType) != 0 && ceilings.Length > 0)
                 {
                     // Subwoofers follow the first listed ceiling speaker, which has the highest
                     // priority for this target.
@@ -409,14 +409,14 @@ namespace CisscaLogic
                 }
             }
 
-            if ((speakerType & 2) != 0)
+            if ((speakerType & SpeakerGenre.SurfaceType) != 0)
             {//surface
                 // Surface speakers are treated as 0.5 m closer to the listener. With the defaults
                 // this is 1.8 m.
                 surfaces = ExtractSurfaceSpeakers(RoomHeight - ListeningHeight - 0.5f);
                 // Surface speakers pick the subwoofer only when ceiling speakers did not already
                 // supply one.
-                if (subwoofers.Length == 0 && (speakerType & 4) != 0 && surfaces.Length > 0)
+                if (subwoofers.Length == 0 && (speakerType & SpeakerGenre.SubwooferType) != 0 && surfaces.Length > 0)
                 {
                     subwoofers = ExtractSubwoofers(surfaces[0]);
                 }

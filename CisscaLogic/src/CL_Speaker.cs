@@ -81,14 +81,14 @@ namespace CisscaLogic
         {
           // Method values at or below 1 start with maximum overlap (1); any other method starts
           // edge-to-edge (3).
-          DensityId = (int)common.Method <= 1 ? 1 : 3;
-          PatternId = 1;
+          DensityId = (int)common.Method <= (int)Project.MethodType.Basic ? CeilingSpeakerGroup.DENSITY_MAX_OVERLAP : CeilingSpeakerGroup.DENSITY_ETE_100;
+          PatternId = CeilingSpeakerGroup.PATTERN_GRID_RECT;
         }
         else if (disabled)
         {
           // The engine lays no ceiling speaker at density 0 (none), so a disabled genre keeps
           // none in the layout.
-          DensityId = 0;
+          DensityId = CeilingSpeakerGroup.DENSITY_NONE;
         }
       }
     }
@@ -179,7 +179,7 @@ namespace CisscaLogic
       if (list.Length >= 1)
       {
         List = list[0];
-        List.SpeakerType = 1;
+        List.SpeakerType = CeilingType;
         GenSpeakerModels(list[0].ModelIds, modelDic);
       }
     }
@@ -196,7 +196,7 @@ namespace CisscaLogic
         {
           if (one.Speakers[j].GlobalPos.RawZ > 0)
           {
-            proc(1, i, j, one.Speakers[j]);
+            proc(CeilingType, i, j, one.Speakers[j]);
           }
         }
       }
@@ -209,7 +209,7 @@ namespace CisscaLogic
         var one = Groups[i];
         for (var j = 0; j < one.Speakers.Length; j++)
         {
-          proc(1, i, j, one.Speakers[j]);
+          proc(CeilingType, i, j, one.Speakers[j]);
         }
       }
     }
@@ -401,7 +401,7 @@ namespace CisscaLogic
       if (list.Length >= 2)
       {
         List = list[1];
-        List.SpeakerType = 2;
+        List.SpeakerType = SurfaceType;
         GenSpeakerModels(list[1].ModelIds, modelDic);
       }
     }
@@ -415,7 +415,7 @@ namespace CisscaLogic
         {
           if (one.Speakers[j].GlobalPos.RawZ > 0)
           {
-            proc(2, i, j, one.Speakers[j]);
+            proc(SurfaceType, i, j, one.Speakers[j]);
           }
         }
       }
@@ -428,7 +428,7 @@ namespace CisscaLogic
         var one = Groups[i];
         for (var j = 0; j < one.Speakers.Length; j++)
         {
-          proc(2, i, j, one.Speakers[j]);
+          proc(SurfaceType, i, j, one.Speakers[j]);
         }
       }
     }
@@ -547,7 +547,7 @@ namespace CisscaLogic
       if (list.Length >= 3)
       {
         List = list[2];
-        List.SpeakerType = 4;
+        List.SpeakerType = SubwooferType;
         GenSpeakerModels(list[2].ModelIds, modelDic);
       }
     }
@@ -561,7 +561,7 @@ namespace CisscaLogic
         {
           if (one.Speakers[j].GlobalPos.RawZ > 0)
           {
-            proc(4, i, j, one.Speakers[j]);
+            proc(SubwooferType, i, j, one.Speakers[j]);
           }
         }
       }
@@ -574,7 +574,7 @@ namespace CisscaLogic
         var one = Groups[i];
         for (var j = 0; j < one.Speakers.Length; j++)
         {
-          proc(4, i, j, one.Speakers[j]);
+          proc(SubwooferType, i, j, one.Speakers[j]);
         }
       }
     }

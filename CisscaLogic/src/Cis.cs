@@ -337,22 +337,22 @@ namespace CisscaLogic
             {
                 if(Impedance == null)
                 {
-                    proj.Speaker.CeilingImpedance = (ImpedanceType)(CeilingImpedance == "Hi" ? 0 : 1);
-                    proj.Speaker.SurfaceImpedance = (ImpedanceType)(SurfaceImpedance == "Hi" ? 0 : 1);
-                    proj.Speaker.WooferImpedance = (ImpedanceType)(WooferImpedance == "Hi" ? 0 : 1);
+                    proj.Speaker.CeilingImpedance = CeilingImpedance == "Hi" ? ImpedanceType.Hi : ImpedanceType.Lo;
+                    proj.Speaker.SurfaceImpedance = SurfaceImpedance == "Hi" ? ImpedanceType.Hi : ImpedanceType.Lo;
+                    proj.Speaker.WooferImpedance = WooferImpedance == "Hi" ? ImpedanceType.Hi : ImpedanceType.Lo;
                 }
                 else
                 {
-                    proj.Speaker.CeilingImpedance = (ImpedanceType)(Impedance == "Hi" ? 0 : 1);
-                    proj.Speaker.SurfaceImpedance = (ImpedanceType)(Impedance == "Hi" ? 0 : 1);
-                    proj.Speaker.WooferImpedance = (ImpedanceType)(Impedance == "Hi" ? 0 : 1);
+                    proj.Speaker.CeilingImpedance = Impedance == "Hi" ? ImpedanceType.Hi : ImpedanceType.Lo;
+                    proj.Speaker.SurfaceImpedance = Impedance == "Hi" ? ImpedanceType.Hi : ImpedanceType.Lo;
+                    proj.Speaker.WooferImpedance = Impedance == "Hi" ? ImpedanceType.Hi : ImpedanceType.Lo;
                 }
             }
             else
             {
-                proj.Speaker.CeilingImpedance = (ImpedanceType)(CeilingImpedance == "Hi" ? 0 : 1);
-                proj.Speaker.SurfaceImpedance = (ImpedanceType)(SurfaceImpedance == "Hi" ? 0 : 1);
-                proj.Speaker.WooferImpedance = (ImpedanceType)(WooferImpedance == "Hi" ? 0 : 1);
+                proj.Speaker.CeilingImpedance = CeilingImpedance == "Hi" ? ImpedanceType.Hi : ImpedanceType.Lo;
+                proj.Speaker.SurfaceImpedance = SurfaceImpedance == "Hi" ? ImpedanceType.Hi : ImpedanceType.Lo;
+                proj.Speaker.WooferImpedance = WooferImpedance == "Hi" ? ImpedanceType.Hi : ImpedanceType.Lo;
             }
             proj.Speaker.SimpleDensity = SimpleDensity;
             if (CeilingSpeaker != null)
@@ -490,7 +490,7 @@ namespace CisscaLogic
 
         class CisSpeakerPos
         {
-            public int SpeakerType = 1;
+            public int SpeakerType = SpeakerGenre.CeilingType;
             public int Group;
             public int Index;
             public float X;
@@ -538,7 +538,7 @@ namespace CisscaLogic
         /// </summary>
         static string MakeSpeakerCoord(int spkType, int grp, int idx, Vector3 pos, int target = -1)
         {
-            var spkTypeName = spkType == 1 ? "cl" : spkType == 2 ? "sf" : "sw";
+            var spkTypeName = spkType == SpeakerGenre.CeilingType ? "cl" : spkType == SpeakerGenre.SurfaceType ? "sf" : "sw";
             var s = "t=" + spkTypeName + ",g=" + grp.ToString() + ",i=" + idx.ToString() + ",x=" + pos.RawX.ToString("F3") + ",y=" + pos.RawY.ToString("F3") + ",z=" + pos.RawZ.ToString("F3");
             if (target >= 0)
             {

@@ -158,7 +158,7 @@ namespace CisscaLogic
             {
                 case MethodType.Auto:
                 case MethodType.Basic:
-                    Speaker.SpeakerType = 1;
+                    Speaker.SpeakerType = SpeakerGenre.CeilingType;
                     Speaker.SimpleDensity = 0;
                     Application.SetApplicationOfSPL(76);
                     break;
@@ -335,7 +335,7 @@ namespace CisscaLogic
                 // ids are used in that order, and any type whose bit is clear, or that runs out of
                 // ids, is set to 0. For example, type 5 with ids {a, b} gives ceiling a, surface
                 // 0, subwoofer b.
-                if ((Speaker.SpeakerType & 1) != 0 && (j < speakerModelIds.Length))
+                if ((Speaker.SpeakerType & SpeakerGenre.CeilingType) != 0 && (j < speakerModelIds.Length))
                 {
                     Speaker.CeilingSpeaker.ModelId = speakerModelIds[j++];
                 }
@@ -343,7 +343,7 @@ namespace CisscaLogic
                 {
                     Speaker.CeilingSpeaker.ModelId = 0;
                 }
-                if ((Speaker.SpeakerType & 2) != 0 && (j < speakerModelIds.Length))
+                if ((Speaker.SpeakerType & SpeakerGenre.SurfaceType) != 0 && (j < speakerModelIds.Length))
                 {
                     Speaker.SurfaceSpeaker.ModelId = speakerModelIds[j++];
                 }
@@ -351,7 +351,7 @@ namespace CisscaLogic
                 {
                     Speaker.SurfaceSpeaker.ModelId = 0;
                 }
-                if ((Speaker.SpeakerType & 4) != 0 && (j < speakerModelIds.Length))
+                if ((Speaker.SpeakerType & SpeakerGenre.SubwooferType) != 0 && (j < speakerModelIds.Length))
                 {
                     Speaker.Subwoofer.ModelId = speakerModelIds[j++];
                 }
@@ -654,7 +654,7 @@ namespace CisscaLogic
                 else
                 {
                     // DensityId 0 has no spacing value, so "-" is shown.
-                    location = "Speaker Spacing: " + (cs.DensityId == 0 ? "-" : GetUnitFormat(cs.Groups[0].Distance, Option.unit, "F2"));
+                    location = "Speaker Spacing: " + (cs.DensityId == CeilingSpeakerGroup.DENSITY_NONE ? "-" : GetUnitFormat(cs.Groups[0].Distance, Option.unit, "F2"));
                 }
 
                 
@@ -680,8 +680,8 @@ namespace CisscaLogic
                 {
                     // The Y spacing is shown, and Pan is omitted, only for layout type 3.
                     location = "Spacing: X : " + GetUnitFormat(ss.DistanceX, Option.unit, "F2") +
-                                        (this.Speaker.SurfaceSpeaker.LayoutType == 3 ? " Y : " + GetUnitFormat(ss.DistanceY, Option.unit, "F2") : "");
-                    angle = "Angle: " + (this.Speaker.SurfaceSpeaker.LayoutType == 3 ? "" : "Pan : " + ss.Pan.ToString("F2")) +
+                                        (this.Speaker.SurfaceSpeaker.LayoutType == SurfaceSpeakerGroup.LAYOUT_MANY ? " Y : " + GetUnitFormat(ss.DistanceY, Option.unit, "F2") : "");
+                    angle = "Angle: " + (this.Speaker.SurfaceSpeaker.LayoutType == SurfaceSpeakerGroup.LAYOUT_MANY ? "" : "Pan : " + ss.Pan.ToString("F2")) +
                                         " Tilt : " + ss.Tilt.ToString("F2");
                     height = "Height: " + GetUnitFormat(ss.Height, Option.unit, "F2");
                 }
@@ -703,7 +703,7 @@ namespace CisscaLogic
                 }
                 else
                 {
-                    location = "Height: " + (sw.LayoutTypeV == 1 ? "Ceiling" : "Floor");
+                    location = "Height: " + (sw.LayoutTypeV == SubwooferGroup.LAYOUT_CEILING ? "Ceiling" : "Floor");
                 }
                 records.Add(new string[] { "Subwoofer", now.ToString(),
                                                                 model.ModelName + " (" + GetTapName(model.AllTaps, Finish.Subwoofer.TapId) + ")",

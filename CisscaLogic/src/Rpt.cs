@@ -259,7 +259,7 @@ namespace CisscaLogic {
                     }
                     if (project.IsCeilingManual || project.IsProjectCeilingManual) {
                         buff.AppendLine("mgnL=32,size=14,text=Speaker Spacing: Manual");
-                    } else if (cl.DensityId != 0) {
+                    } else if (cl.DensityId != CeilingSpeakerGroup.DENSITY_NONE) {
                         buff.AppendLine("mgnL=32,size=14,text=Speaker Spacing: " + GetUnitFormat(cl.Groups[0].Distance, project.Option.unit, "F2"));
                     } else {
                         buff.AppendLine("mgnL=32,size=14,text=Speaker Spacing: - ");
@@ -285,10 +285,10 @@ namespace CisscaLogic {
                     } else {
                         buff.AppendLine("mgnL=32,size=14,text=Spacing: X : " + GetUnitFormat(sf.DistanceX, project.Option.unit, "F2"));
                         // Layout type 3 shows Y spacing and omits pan.
-                        if (sf.LayoutType == 3) {//ストレート配置
+                        if (sf.LayoutType == SurfaceSpeakerGroup.LAYOUT_MANY) {//ストレート配置
                             buff.AppendLine("mgnL=32,size=14,text=Spacing: Y : " + GetUnitFormat(sf.DistanceY, project.Option.unit, "F2"));
                         }
-                        buff.AppendLine("mgnL=32,size=14,text=Angle:" + ( sf.LayoutType != 3 ? "Pan : " + sf.Pan.ToString("F1") : "" ) + " Tilt : " + sf.Tilt.ToString("F1"));
+                        buff.AppendLine("mgnL=32,size=14,text=Angle:" + ( sf.LayoutType != SurfaceSpeakerGroup.LAYOUT_MANY ? "Pan : " + sf.Pan.ToString("F1") : "" ) + " Tilt : " + sf.Tilt.ToString("F1"));
                         buff.AppendLine("mgnL=32,size=14,text=Height: " + GetUnitFormat(sf.Height, project.Option.unit, "F2"));
                     }
                     y += 18;

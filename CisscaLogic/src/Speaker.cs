@@ -24,7 +24,7 @@ namespace CisscaLogic
         /// Index-aligned with SimpleDensityTexts, so Rich maps to a gain of 1.5 and Standard to
         /// 0.0.
         /// </summary>
-        public readonly float[] SimpleDensityGains = { 1.5f, 0.0f };
+        public readonly float[] SimpleDensityGains = { CLSelection.LAYOUTGAIN_RICH, CLSelection.LAYOUTGAIN_STANDARD };
 
         public CeilingSpeakerGenre CeilingSpeaker { get; }
         public SurfaceSpeakerGenre SurfaceSpeaker { get; }
@@ -126,11 +126,11 @@ namespace CisscaLogic
             {
                 // DensityId 1 or 2 maps to index 0 and 3 or above to index 1; the setter writes
                 // only 1 or 3.
-                return (CeilingSpeaker.DensityId < 3) ? 0 : 1;
+                return (CeilingSpeaker.DensityId < CeilingSpeakerGroup.DENSITY_ETE_100) ? 0 : 1;
             }
             set
             {
-                CeilingSpeaker.DensityId = (value == 0) ? 1 : 3;
+                CeilingSpeaker.DensityId = (value == 0) ? CeilingSpeakerGroup.DENSITY_MAX_OVERLAP : CeilingSpeakerGroup.DENSITY_ETE_100;
                 common.RecomPropertyChanged = true;
             }
         }

@@ -39,9 +39,9 @@ namespace CisscaLogic {
 					switch (SpeakerType) {
 					// Example: with low impedance on, a 16 tap is kept and a 32 tap is dropped;
 					// with it off, the reverse.
-					case 1: b = common.IsCeilingLoImpedance ? i.Impedance <= IMPEDANCE_LO_MAX : i.Impedance > IMPEDANCE_LO_MAX; break;
-					case 2: b = common.IsSurfaceLoImpedance ? i.Impedance <= IMPEDANCE_LO_MAX : i.Impedance > IMPEDANCE_LO_MAX; break;
-					case 4: b = common.IsWooferLoImpedance ? i.Impedance <= IMPEDANCE_LO_MAX : i.Impedance > IMPEDANCE_LO_MAX; break;
+					case SpeakerGenre.CeilingType: b = common.IsCeilingLoImpedance ? i.Impedance <= IMPEDANCE_LO_MAX : i.Impedance > IMPEDANCE_LO_MAX; break;
+					case SpeakerGenre.SurfaceType: b = common.IsSurfaceLoImpedance ? i.Impedance <= IMPEDANCE_LO_MAX : i.Impedance > IMPEDANCE_LO_MAX; break;
+					case SpeakerGenre.SubwooferType: b = common.IsWooferLoImpedance ? i.Impedance <= IMPEDANCE_LO_MAX : i.Impedance > IMPEDANCE_LO_MAX; break;
 					}
 					if (b) l.Add(i);
 				}

@@ -67,12 +67,12 @@ namespace CisscaLogic
                 // A ceiling or floor subwoofer model forces the vertical layout to match.
                 if (Speaker.Subwoofer.CurrentModel.Height == "Ceiling")
                 {
-                    Speaker.Subwoofer.LayoutTypeV = 1;  // Ceilings
+                    Speaker.Subwoofer.LayoutTypeV = SubwooferGroup.LAYOUT_CEILING;
                 }
 
                 if (Speaker.Subwoofer.CurrentModel.Height == "Floor")
                 {
-                    Speaker.Subwoofer.LayoutTypeV = 2;  // Floor
+                    Speaker.Subwoofer.LayoutTypeV = SubwooferGroup.LAYOUT_FLOOR;
                 }
             }
 
