@@ -6,7 +6,7 @@ using Xunit;
 namespace Cissca.Tests
 {
     /// <summary>
-    /// Slips of the first commit's logic that gave the user a wrong result (issue 10).
+    /// Slips in the logic that gave the user a wrong result.
     /// </summary>
     public class LogicSlipTests
     {

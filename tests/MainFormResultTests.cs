@@ -229,7 +229,7 @@ namespace Cissca.Tests
             string missing = Path.Combine(folder, "missing", "room.pdf");
             Assert.Equal(Resource(form, "ReportFile_WriteError"), Message(() => Call(form, "WriteReportFile", missing, ProjectOf(form))));
 
-            // With no section ticked the report completes but writes no PDF (a harmless slip, kept).
+            // With no section ticked the report completes but writes no PDF.
             Click(form, "resReport_Clear_Click", "resReport_Clear");
             string none = Path.Combine(folder, "none.pdf");
             File.Delete(none);
