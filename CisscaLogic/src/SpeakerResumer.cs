@@ -96,8 +96,7 @@ namespace CisscaLogic
             {
                 Speaker.Subwoofer.LayoutTypeH = swLayoutH;
                 Speaker.Subwoofer.LayoutTypeV = swLayoutV;
-                // Queues the same layout ID as the surface branch above.
-                project.UpdateSpecifiedId(Common.ID_EDIT_CHANGE_LAYOUT_SURFS);
+                project.UpdateSpecifiedId(Common.ID_EDIT_CHANGE_LAYOUT_SW);
             }
         }
     }

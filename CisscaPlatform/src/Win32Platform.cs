@@ -131,11 +131,9 @@ namespace CisscaPlatform
 			CLImage result = null;
 			try
 			{
-				// The stream is closed after Image.FromStream returns, while GDI+ may still read
-				// from it later.
-				FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
-				Image image = Image.FromStream(fs);
-				fs.Close();
+				// GDI+ reads from the stream for the image's whole life, so the image keeps a
+				// stream of its own in memory and the file itself is not held open.
+				Image image = Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
 				result = new CLImage(image);
 			}
 			catch (FileNotFoundException)
